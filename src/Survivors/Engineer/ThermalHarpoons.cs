@@ -1,0 +1,14 @@
+using RoR2;
+using UnityEngine;
+using RainstormRefinery.Utils;
+using static RainstormRefinery.Utils.AssetLibrary;
+
+namespace RainstormRefinery.Survivors.Engineer {
+    public class ThermalHarpoons {
+        public ThermalHarpoons() {
+
+            // Painting adds a lock every 0.2 s, which is 5 per second.
+            SneedUtils.SetAddressableEntityStateField("RoR2/Base/Engi/EntityStates.Engi.EngiMissilePainter.Paint.asset", "stackInterval", "0.2");
+        }
+    }
+}
