@@ -6,14 +6,11 @@ using RainstormRefinery.Challenges;
 using RainstormRefinery.Generic;
 using RainstormRefinery.Items;
 using RainstormRefinery.Monsters;
-using RainstormRefinery.Stages;
 using RainstormRefinery.Utils;
 using RainstormRefinery.Survivors;
 using R2API.Utils;
-using RainstormRefinery.Overloads;
 using UnityEngine;
 using RoR2;
-using RoR2.Networking;
 using UnityEngine.Networking;
 using HG;
 using UnityEngine.AddressableAssets;
@@ -23,7 +20,6 @@ using EntityStates;
 using R2API;
 using RoR2.ContentManagement;
 using RainstormRefinery.Items.VoidTier;
-using RoR2.Artifacts;
 using RoR2.Projectile;
 
 namespace RainstormRefinery

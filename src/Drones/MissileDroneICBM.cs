@@ -180,12 +180,12 @@ namespace RainstormRefinery.Drones
         {
             // Every missile carries the full scaled damage. Total volley damage therefore grows
             // with both this multiplier and the missile count.
-            missileDamage *= RainstormRefinery.Items.LegendaryTier.PocketICBM.GetMissileDamage(icbmCount);
+            missileDamage *= Items.LegendaryTier.PocketICBM.GetMissileDamage(icbmCount);
             // Each rotation keeps the forward direction on axis and only rolls the missile around
             // it. Missiles in one volley share a heading and differ only in roll. Odd counts
             // include 0° and even counts straddle it. For example, four missiles at ±18° and ±54°
             // sit 36° apart, and five at 0°, ±32° and ±64° sit 32° apart.
-            switch (RainstormRefinery.Items.LegendaryTier.PocketICBM.GetMissileCount(icbmCount))
+            switch (Items.LegendaryTier.PocketICBM.GetMissileCount(icbmCount))
             {
                 case 1:
                     // Every missile spawns at the aim ray origin; aimRay.direction is not used.

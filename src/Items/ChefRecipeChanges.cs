@@ -9,14 +9,11 @@ using static RoR2.DotController;
 using System.Collections.Generic;
 using MonoMod.Cil;
 using RoR2.Orbs;
-using R2API.Networking.Interfaces;
 using RainstormRefinery.Utils;
 using HG;
-using static RainstormRefinery.Utils.SkillUtils;
 using RoR2.ContentManagement;
 using System.Collections;
 using static RainstormRefinery.Utils.SneedUtils;
-using static RainstormRefinery.Utils.Log;
 
 namespace RainstormRefinery.Items
 {

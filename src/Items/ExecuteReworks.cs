@@ -100,8 +100,8 @@ namespace RainstormRefinery.Items
             // MoveType.After leaves the threshold on the stack, so the delegate receives it as its
             // float and this HealthComponent as self.
             if (!cursor.TryGotoNext(
-                x => x.MatchLdloc(executeThresholdVar),
-                MoveType.After
+                MoveType.After,
+                x => x.MatchLdloc(executeThresholdVar)
                 ))
             {
                 Debug.LogError("RainstormRefinery.Items.ExecuteReworks: ExecuteThresholdNerf hook failed - Match 8");

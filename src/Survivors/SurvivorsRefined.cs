@@ -10,19 +10,10 @@ using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using Mono.Cecil.Cil;
 using System;
-using R2API.AddressReferencedAssets;
 using static RainstormRefinery.Utils.AssetLibrary.GameObject;
 using static RainstormRefinery.Utils.AssetLibrary.CharacterSpawnCard;
-using static RainstormRefinery.Utils.AssetLibrary.CharacterBody;
-using static RainstormRefinery.Utils.AssetLibrary.Projectile;
-using static RainstormRefinery.Utils.AssetLibrary.ProjectileController;
-using static RainstormRefinery.Utils.AssetLibrary.ProjectileDamage;
-using static RainstormRefinery.Utils.AssetLibrary.GenericSkill;
-using static RainstormRefinery.Utils.AssetLibrary.NetworkStateMachine;
 using static RainstormRefinery.Utils.AssetLibrary.SurvivorDef;
 using RainstormRefinery.Utils;
-using AncientScepter;
-using RainstormRefinery.Config;
 
 namespace RainstormRefinery.Survivors
 {

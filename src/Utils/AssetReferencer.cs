@@ -6,7 +6,6 @@ using R2API;
 using UnityEngine;
 using UnityEngine.Networking;
 using System.CodeDom.Compiler;
-using RoR2.Artifacts;
 using static R2API.RecalculateStatsAPI;
 using Path = System.IO.Path;
 using KinematicCharacterController;

@@ -1,9 +1,7 @@
-using RoR2.ExpansionManagement;using RoR2.Mecanim;using RoR2.Navigation;using RoR2.Networking;using RoR2.Orbs;using RoR2.Projectile;using RoR2.Skills;using RoR2.Stats;using RoR2.Telemetry;using RoR2.UI;
+using RoR2.ExpansionManagement;using RoR2.Navigation;using RoR2.Orbs;using RoR2.Projectile;using RoR2.Skills;using RoR2.UI;
 using UnityEngine.AddressableAssets;
 using UnityEngine;
 using RoR2.CharacterAI;
-using EntityStates.MULT.Weapon;
-using EntityStates.MULT.Utility;
 
 namespace RainstormRefinery.Utils
 {

@@ -1,7 +1,6 @@
 using HarmonyLib;
 using RainstormRefinery.Utils;
 using RoR2;
-using RoR2.Networking;
 using System;
 using System.Linq;
 using UnityEngine;

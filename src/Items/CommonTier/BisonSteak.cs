@@ -5,7 +5,6 @@ using RoR2;
 using RoR2.Items;
 using UnityEngine;
 
-using static RainstormRefinery.Utils.TordetroUtils;
 
 namespace RainstormRefinery.Items.CommonTier
 {

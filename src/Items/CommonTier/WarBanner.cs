@@ -3,7 +3,6 @@ using Mono.Cecil.Cil;
 using Mono.Cecil;
 using RoR2;
 using RoR2.Items;
-using Grumpy;
 using RainstormRefinery.Utils;
 using UnityEngine.Networking;
 using UnityEngine;

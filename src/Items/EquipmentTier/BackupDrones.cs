@@ -1,5 +1,4 @@
 using R2API;
-using R2API.ContentManagement;
 using HG;
 using HarmonyLib;
 using RainstormRefinery.Utils;

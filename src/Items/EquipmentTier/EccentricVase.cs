@@ -1,5 +1,4 @@
 using R2API;
-using R2API.ContentManagement;
 using RoR2.Orbs;
 using HG;
 using HarmonyLib;
@@ -22,8 +21,6 @@ using System;
 using System.IO;
 using System.Runtime.CompilerServices;
 using MonoMod.RuntimeDetour;
-using EntityStates.Barrel;
-using EntityStates.VoidRaidCrab;
 using static RoR2.SurvivorCatalog;
 using UnityEngine.Serialization;
 using EntityStates;

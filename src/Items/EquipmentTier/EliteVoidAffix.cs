@@ -1,5 +1,4 @@
 using R2API;
-using R2API.ContentManagement;
 using RoR2.Orbs;
 using HG;
 using HarmonyLib;
@@ -21,8 +20,6 @@ using System;
 using System.IO;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using EntityStates.Barrel;
-using EntityStates.VoidRaidCrab;
 using static RoR2.SurvivorCatalog;
 using RoR2.Items;
 using RoR2.Projectile;
@@ -31,11 +28,9 @@ using UnityEngine.Serialization;
 using Path = System.IO.Path;
 using UnityEngine.Playables;
 using RoR2.Navigation;
-using RoR2.UI.SkinControllers;
 using UnityEngine.UI;
 using RoR2.ConVar;
 using EntityStates;
-using RoR2.CameraModes;
 
 namespace RainstormRefinery.Items.EquipmentTier {
     public class EliteVoidAffix {

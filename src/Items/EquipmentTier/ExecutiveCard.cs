@@ -1,5 +1,4 @@
 using UnityEngine;
-using R2API.ContentManagement;
 using RainstormRefinery.Utils;
 using RoR2;
 using RoR2.Orbs;
@@ -22,7 +21,7 @@ namespace RainstormRefinery.Items.EquipmentTier {
             equipmentDef.pickupToken += "_REFINERY";
             equipmentDef.descriptionToken += "_REFINERY";
             // Create indicator asset
-            MultiShopCardIndicator = InstantiateClone(GetAssetPaths.Load<GameObject>(AssetLibrary.GameObject.WoodSpriteIndicator), "MultiShopCardIndicator");
+            MultiShopCardIndicator = R2API.PrefabAPI.InstantiateClone(GetAssetPaths.Load<GameObject>(AssetLibrary.GameObject.WoodSpriteIndicator), "MultiShopCardIndicator");
             MultiShopCardIndicator.transform.localScale *= 2f; // TMPro is centered and really should be scaled to match the sprite better
             // Edit transform > holder
             GameObject indicatorHolder = MultiShopCardIndicator.transform.Find("Holder").gameObject;

@@ -1,5 +1,4 @@
 using R2API;
-using R2API.ContentManagement;
 using RoR2.Orbs;
 using HG;
 using HarmonyLib;
@@ -20,9 +19,6 @@ using System;
 using System.IO;
 using System.Runtime.CompilerServices;
 using MonoMod.RuntimeDetour;
-using EntityStates.Barrel;
-using EntityStates.VoidRaidCrab;
-using RoR2.UI.SkinControllers;
 using static RoR2.SurvivorCatalog;
 using RoR2.Items;
 using RoR2.Projectile;

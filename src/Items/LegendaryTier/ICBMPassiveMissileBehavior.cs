@@ -4,7 +4,6 @@ using RainstormRefinery.Utils;
 using R2API;
 using RoR2;
 using RoR2.Items;
-using RoR2.Networking;
 using RoR2.Projectile;
 using UnityEngine;
 using UnityEngine.Networking;

@@ -6,7 +6,6 @@ using R2API;
 using RoR2;
 using RoR2.Items;
 using RoR2.Projectile;
-using RoR2.Networking;
 using UnityEngine;
 using UnityEngine.Networking;
 

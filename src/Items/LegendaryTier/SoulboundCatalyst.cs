@@ -3,7 +3,6 @@ using BepInEx.Configuration;
 using RoR2;
 using UnityEngine;
 using R2API;
-using RainstormRefinery.Utils.ArtifactLibrary;
 using static RainstormRefinery.RainstormRefinery;
 using RainstormRefinery.Utils;
 using Object = UnityEngine.Object;

@@ -1,5 +1,4 @@
 using RainstormRefinery.Utils;
-using RainstormRefinery.Utils.AssetLibrary;
 using MonoMod.Cil;
 using Mono.Cecil.Cil;
 using UnityEngine;

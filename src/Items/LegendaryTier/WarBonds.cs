@@ -1,5 +1,4 @@
 using R2API;
-using R2API.ContentManagement;
 using RoR2.Orbs;
 using HG;
 using HarmonyLib;
@@ -21,8 +20,6 @@ using System.IO;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using EntityStates;
-using EntityStates.Barrel;
-using EntityStates.VoidRaidCrab;
 using RoR2.Items;
 using RoR2.Projectile;
 using BepInEx.Bootstrap;
@@ -34,7 +31,6 @@ using UnityEngine.Playables;
 using static RoR2.SurvivorCatalog;
 using MonoMod.RuntimeDetour;
 using RoR2.Navigation;
-using RoR2.UI.SkinControllers;
 using UnityEngine.UI;
 using RoR2.ConVar;
 

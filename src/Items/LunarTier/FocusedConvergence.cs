@@ -2,7 +2,6 @@ using RoR2;
 using RoR2.Items;
 using R2API;
 using UnityEngine;
-using RoR2.HudOverlay;
 using MonoMod.Cil;
 using Mono.Cecil.Cil;
 

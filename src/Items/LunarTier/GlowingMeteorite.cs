@@ -3,6 +3,7 @@ using System.Linq;
 using RoR2;
 using UnityEngine;
 using UnityEngine.Rendering;
+using PostProcessing = UnityEngine.Rendering.PostProcessing;
 using R2API;
 using MonoMod.Cil;
 using Mono.Cecil.Cil;

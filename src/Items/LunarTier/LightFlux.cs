@@ -1,4 +1,5 @@
 using System;
+using Mono.Cecil;
 using RoR2;
 using R2API;
 using UnityEngine;
@@ -10,7 +11,6 @@ using Mono.Cecil.Cil;
 using System.Reflection;
 using MonoMod.RuntimeDetour;
 using static MonoMod.Cil.RuntimeILReferenceBag.FastDelegateInvokers;
-using RoR2.CharacterSpeech;
 using RainstormRefinery.Utils;
 
 namespace RainstormRefinery.Items.LunarTier

@@ -1,7 +1,6 @@
 using RoR2;
 using R2API;
 using UnityEngine;
-using EntityStates.Missions;
 using System.Runtime.CompilerServices;
 using MonoMod.RuntimeDetour;
 using EntityStates.Drone;

@@ -1,3 +1,4 @@
+using R2API;
 using RoR2;
 using RoR2.Items;
 using MonoMod.Cil;
@@ -17,6 +18,24 @@ namespace RainstormRefinery.Items.LunarTier
     {
         public static bool enabled = true;
         public static GameObject NeutroniumOrbEffect;
+
+        public NeutroniumWeight()
+        {
+            if (!enabled) return;
+
+            ItemDef weight = GetAssetPaths.Load<ItemDef>(AssetLibrary.ItemDef.TransferDebuffOnHit);
+            weight.pickupToken += "_REFINERY";
+            weight.descriptionToken += "_REFINERY";
+            NeutroniumWeightBehavior.itemReworkEnabled = true;
+
+            // An orb effect flies from EffectData.origin to the target hurt box in genericFloat
+            // seconds.
+            NeutroniumOrbEffect = PrefabAPI.InstantiateClone(GetAssetPaths.Load<GameObject>(AssetLibrary.GameObject.InfusionOrbEffect), "NeutroniumOrbEffect", false);
+            ContentAddition.AddEffect(NeutroniumOrbEffect);
+
+            On.RoR2.Items.TransferDebuffOnHitUtils.FireProjectile += TransferDebuffOnHitUtils_FireProjectile;
+            IL.RoR2.CharacterBody.RecalculateStats += NeutroniumWeightStatUpdate;
+        }
 
         /// <summary>
         /// With the rework on, the vanilla projectile is skipped entirely so only

@@ -1,6 +1,7 @@
 using System;
 using System.Reflection;
 using BepInEx.Configuration;
+using R2API;
 using Mono.Cecil.Cil;
 using MonoMod.Cil;
 using RoR2;
@@ -20,6 +21,32 @@ namespace RainstormRefinery.Items.UncommonTier
         public static bool enabled = true;
 
         private static ItemDef consumedInfusionDef;
+
+        public ConsumableInfusion()
+        {
+            if (!enabled) return;
+
+            ItemDef infusion = GetAssetPaths.Load<ItemDef>(AssetLibrary.ItemDef.Infusion);
+            infusion.pickupToken += "_REFINERY";
+            infusion.descriptionToken += "_REFINERY";
+
+            // The consumed item can't be dropped, removed or stolen; it keeps Infusion's icon.
+            consumedInfusionDef = ScriptableObject.CreateInstance<ItemDef>();
+            consumedInfusionDef.name = "InfusionConsumed";
+            consumedInfusionDef.nameToken = "ITEM_INFUSIONCONSUMED_NAME";
+            consumedInfusionDef.pickupToken = "ITEM_INFUSIONCONSUMED_PICKUP";
+            consumedInfusionDef.descriptionToken = "ITEM_INFUSIONCONSUMED_DESC";
+            consumedInfusionDef.loreToken = "";
+            consumedInfusionDef.tier = ItemTier.NoTier;
+            consumedInfusionDef.canRemove = false;
+            consumedInfusionDef.pickupIconSprite = infusion.pickupIconSprite;
+            consumedInfusionDef.tags = new ItemTag[] { ItemTag.CannotSteal, ItemTag.CannotDuplicate };
+            ContentAddition.AddItemDef(consumedInfusionDef);
+
+            IL.RoR2.CharacterBody.RecalculateStats += AddConsumedInfusionEffects;
+            On.RoR2.Inventory.AddInfusionBonus += Inventory_AddInfusionBonus;
+            IL.RoR2.GlobalEventManager.OnCharacterDeath += InfusionHealthGainStacking;
+        }
 
         private void AddConsumedInfusionEffects(ILContext il)
         {

@@ -5,7 +5,6 @@ using On;
 using RoR2.Items;
 using BepInEx.Configuration;
 using RainstormRefinery.Utils;
-using Grumpy;
 using RoR2.ConVar;
 using UnityEngine.AddressableAssets;
 using MonoMod.Cil;

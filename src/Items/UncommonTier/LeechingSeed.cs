@@ -6,7 +6,6 @@ using On;
 using RoR2.Items;
 using BepInEx.Configuration;
 using RainstormRefinery.Utils;
-using Grumpy;
 using RoR2.ConVar;
 using MonoMod.Cil;
 using Mono.Cecil.Cil;

@@ -1,4 +1,3 @@
-using RainstormRefinery.Skin;
 using RainstormRefinery.Utils;
 using RainstormRefinery.Survivors;
 using RoR2;

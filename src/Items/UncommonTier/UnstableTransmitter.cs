@@ -8,7 +8,6 @@ using MonoMod.Cil;
 using Mono.Cecil.Cil;
 using static RoR2.TeleportOnLowHealthBehavior;
 using UnityEngine.Networking;
-using RainstormRefinery.Enemy;
 using RoR2.Items;
 using System.Linq;
 

@@ -7,7 +7,6 @@ using MonoMod.Cil;
 using Mono.Cecil.Cil;
 using UnityEngine;
 using BepInEx.Configuration;
-using static RainstormRefinery.Utils.SneedUtils;
 
 namespace RainstormRefinery.Items.UncommonTier
 {

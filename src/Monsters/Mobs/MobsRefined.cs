@@ -1,7 +1,6 @@
 using R2API;
 using RainstormRefinery.Utils;
 using RoR2;
-using RoR2.Networking;
 using RainstormRefinery.Monsters.Mobs.Lunar;
 using RainstormRefinery.Monsters.Mobs.Solus;
 

@@ -1,5 +1,4 @@
 using RainstormRefinery.Utils;
-using RoR2.Networking;
 using RoR2;
 using UnityEngine;
 

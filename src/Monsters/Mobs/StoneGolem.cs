@@ -4,7 +4,6 @@ using R2API;
 using RainstormRefinery.Utils;
 using RoR2;
 using RoR2.CharacterAI;
-using RoR2.Networking;
 using RoR2.Skills;
 using UnityEngine;
 using static R2API.RecalculateStatsAPI;

@@ -10,7 +10,6 @@ using RoR2;
 using BepInEx.Configuration;
 using Mono.Cecil.Cil;
 using RainstormRefinery.Generic;
-using RainstormRefinery.Utils.Extensions;
 using RoR2.UI;
 
 namespace RainstormRefinery.Survivors.Artificer

@@ -4,7 +4,6 @@ using UnityEngine;
 using UnityEngine.AddressableAssets;
 using RoR2;
 using RainstormRefinery.Utils;
-using RainstormRefinery.Generic;
 using RoR2.Skills;
 using System;
 using Object = UnityEngine.Object;

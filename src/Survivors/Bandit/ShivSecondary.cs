@@ -3,7 +3,6 @@ using EntityStates.Bandit2.Weapon;
 using UnityEngine;
 using RoR2;
 using RainstormRefinery.Utils;
-using RainstormRefinery.Generic;
 using RoR2.Skills;
 using System;
 using Object = UnityEngine.Object;
@@ -94,14 +93,14 @@ namespace RainstormRefinery.Survivors.Bandit
             {
                 // The incoming value is discarded: shivs always get GenericSecondary plus the tag.
                 damageType = DamageTypeCombo.GenericSecondary;
-                AddModdedDamageType(ref damageType, AltSuperBleedOnCrit);
+                DamageAPI.AddModdedDamageType(ref damageType, AltSuperBleedOnCrit);
                 return damageType;
             });
         }
 
         private void ShivSuperBleedApplication(CharacterBody victim, CharacterBody attacker, DamageInfo damageInfo)
         {
-            if (damageInfo.crit && HasModdedDamageType(ref damageInfo.damageType, AltSuperBleedOnCrit))
+            if (damageInfo.crit && DamageAPI.HasModdedDamageType(ref damageInfo.damageType, AltSuperBleedOnCrit))
             {
                 // Only tagged crits apply it. Duration is 15 s times the proc coefficient: 1.0
                 // gives 15 s, 0.5 gives 7.5 s.

@@ -5,7 +5,6 @@ using UnityEngine;
 using R2API;
 using RoR2.Projectile;
 using UnityEngine.AddressableAssets;
-using RoR2.Networking;
 using MonoMod.Cil;
 using Mono.Cecil.Cil;
 using RainstormRefinery.Utils;

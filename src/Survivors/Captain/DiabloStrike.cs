@@ -1,8 +1,6 @@
 using EntityStates;
-using EntityStates.CaptainOrbital;
 using RainstormRefinery.Utils;
 using RoR2;
-using RoR2.Networking;
 using RoR2.Projectile;
 using RoR2.Skills;
 using System;

@@ -7,7 +7,6 @@ using R2API;
 using RainstormRefinery.Utils;
 using MonoMod.Cil;
 using Mono.Cecil.Cil;
-using RoR2.Networking;
 using UnityEngine.Networking;
 
 namespace RainstormRefinery.Survivors.Captain 

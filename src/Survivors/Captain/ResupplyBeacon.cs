@@ -9,7 +9,6 @@ using Unity.Jobs;
 using EntityStates.Captain;
 using RainstormRefinery.Utils;
 using AK.Wwise;
-using EntityStates.CaptainOrbital;
 using EntityStates.CaptainSupplyDrop;
 using UnityEngine.Networking;
 

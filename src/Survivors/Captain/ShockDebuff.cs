@@ -1,7 +1,6 @@
 using UnityEngine;
 using RoR2;
 using RainstormRefinery.Utils;
-using RainstormRefinery.Generic;
 using RoR2.Skills;
 using EntityStates;
 

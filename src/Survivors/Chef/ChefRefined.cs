@@ -4,8 +4,6 @@ using RoR2;
 using RoR2.Projectile;
 using RoR2.Skills;
 using UnityEngine;
-using static RainstormRefinery.Utils.AssetLibrary;
-using static RainstormRefinery.Utils.SneedUtils;
 using EntityStates;
 using EntityStates.Chef;
 

@@ -4,7 +4,6 @@ using RoR2.Skills;
 using UnityEngine;
 using static RainstormRefinery.Utils.SneedUtils;
 using RainstormRefinery.Utils;
-using RoR2.Logbook;
 
 namespace RainstormRefinery.Survivors.Chef {
     public class CleaverThrow {

@@ -2,12 +2,10 @@ using EntityStates;
 using MonoMod.Cil;
 using R2API;
 using RoR2;
-using RoR2.DirectionalSearch;
 using RoR2.Skills;
 using UnityEngine;
 using UnityEngine.Networking;
 using RainstormRefinery.Utils;
-using RoR2.Artifacts;
 using RoR2.ExpansionManagement;
 
 namespace RainstormRefinery.Survivors.Chef {

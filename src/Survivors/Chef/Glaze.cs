@@ -3,7 +3,6 @@ using EntityStates.Engi.Mine;
 using MonoMod.Cil;
 using R2API;
 using RoR2;
-using RoR2.Artifacts;
 using RoR2.Orbs;
 using RoR2.Skills;
 using System;

@@ -1,9 +1,7 @@
 using EntityStates;
 using EntityStates.Chef;
-using EntityStates.Huntress;
 using R2API;
 using R2API.Utils;
-using RainstormRefinery.Modules.Survivors;
 using RainstormRefinery.Utils;
 using RoR2;
 using RoR2.Projectile;

@@ -4,7 +4,6 @@ using RoR2.Projectile;
 using RoR2.Skills;
 using UnityEngine;
 using UnityEngine.Networking;
-using static RainstormRefinery.Utils.AssetLibrary;
 using RainstormRefinery.Utils;
 using EntityStates.Commando;
 using EntityStates;

@@ -1,5 +1,4 @@
 using EntityStates;
-using EntityStates.GolemMonster;
 using R2API;
 using RainstormRefinery.Utils;
 using RoR2;

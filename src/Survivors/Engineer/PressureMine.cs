@@ -7,7 +7,6 @@ using RainstormRefinery.Utils;
 using Mono.Cecil.Cil;
 using MonoMod.Cil;
 using EntityStates.Engi.Mine;
-using static RainstormRefinery.Utils.SneedUtils;
 
 namespace RainstormRefinery.Survivors.Engineer {
     public class PressureMine {

@@ -1,7 +1,6 @@
 using RoR2;
 using UnityEngine;
 using RainstormRefinery.Utils;
-using static RainstormRefinery.Utils.AssetLibrary;
 
 namespace RainstormRefinery.Survivors.Engineer {
     public class ThermalHarpoons {

@@ -1,7 +1,7 @@
 using RoR2;
 using RoR2.CharacterAI;
 using RainstormRefinery.Utils;
-using static RainstormRefinery.Utils.AssetLibrary;
+using RainstormRefinery.Utils.AssetLibrary;
 
 namespace RainstormRefinery.Survivors.Heretic
 {

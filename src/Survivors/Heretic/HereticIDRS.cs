@@ -5,7 +5,6 @@ using RoR2;
 using System.IO;
 using BepInEx;
 using RainstormRefinery.Utils;
-using static RainstormRefinery.Utils.ItemDisplays;
 using static UnityEngine.UI.GridLayoutGroup;
 using Mono.Cecil.Cil;
 using static RoR2.ExpansionManagement.ExpansionDef;

@@ -5,7 +5,6 @@ using RoR2;
 using UnityEngine;
 using RainstormRefinery.Utils;
 using UnityEngine.Networking;
-using static RainstormRefinery.Utils.TordetroUtils;
 using UnityEngine.AddressableAssets;
 using RoR2.Skills;
 using static RainstormRefinery.Utils.GetAssetPaths;

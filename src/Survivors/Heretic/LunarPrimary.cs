@@ -5,11 +5,9 @@ using RainstormRefinery.Utils;
 using IL.RoR2;
 using UnityEngine.Networking;
 using On.RoR2;
-using static RainstormRefinery.Utils.TordetroUtils;
 using UnityEngine.AddressableAssets;
 using RoR2.Skills;
 using static RainstormRefinery.Utils.GetAssetPaths;
-using static RainstormRefinery.Utils.AssetLibrary;
 using rail = RainstormRefinery.RainstormRefinery;
 
 namespace RainstormRefinery.Survivors.Heretic

@@ -4,19 +4,15 @@ using RoR2;
 using UnityEngine;
 using RainstormRefinery.Utils;
 using UnityEngine.Networking;
-using static RainstormRefinery.Utils.TordetroUtils;
 using UnityEngine.AddressableAssets;
 using RoR2.Skills;
 using static RainstormRefinery.Utils.GetAssetPaths;
-using EntityStates.Huntress;
-using EntityStates.ImpBoss;
 using MonoMod.Cil;
 using Mono.Cecil.Cil;
 using EntityStates;
 using System;
 using rail = RainstormRefinery.RainstormRefinery;
 using static UnityEngine.UI.GridLayoutGroup;
-using static RainstormRefinery.Survivors.Commando.Storms;
 
 namespace RainstormRefinery.Survivors.Heretic
 {

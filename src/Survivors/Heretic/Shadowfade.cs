@@ -14,8 +14,6 @@ using rail = RainstormRefinery.RainstormRefinery;
 using RainstormRefinery.Survivors.Heretic.CustomStates;
 using static UnityEngine.UI.GridLayoutGroup;
 using RoR2.Audio;
-using static RainstormRefinery.Survivors.Commando.Storms;
-using RoR2.Networking;
 
 namespace RainstormRefinery.Survivors.Heretic
 {

@@ -14,7 +14,6 @@ using UnityEngine.AddressableAssets;
 using UnityEngine.Networking;
 using static RainstormRefinery.Utils.GetAssetPaths;
 using rail = RainstormRefinery.RainstormRefinery;
-using static RainstormRefinery.Utils.TordetroUtils;
 using RoR2.Skills;
 
 namespace RainstormRefinery.Survivors.Heretic

@@ -3,7 +3,7 @@ using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using RoR2.Projectile;
 using RainstormRefinery.Utils;
-using static RainstormRefinery.Utils.AssetLibrary;
+using RainstormRefinery.Utils.AssetLibrary;
 
 namespace RainstormRefinery.Survivors.Huntress
 {

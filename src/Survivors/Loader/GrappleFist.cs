@@ -4,7 +4,7 @@ using Mono.Cecil.Cil;
 using RoR2;
 using RoR2.Projectile;
 using RainstormRefinery.Utils;
-using static RainstormRefinery.Utils.AssetLibrary;
+using RainstormRefinery.Utils.AssetLibrary;
 
 namespace RainstormRefinery.Survivors.Loader
 {

@@ -1,5 +1,5 @@
 using RainstormRefinery.Utils;
-using static RainstormRefinery.Utils.AssetLibrary;
+using RainstormRefinery.Utils.AssetLibrary;
 
 namespace RainstormRefinery.Survivors.Loader
 {

@@ -6,7 +6,7 @@ using Mono.Cecil.Cil;
 using RoR2;
 using UnityEngine;
 using RainstormRefinery.Utils;
-using static RainstormRefinery.Utils.AssetLibrary;
+using RainstormRefinery.Utils.AssetLibrary;
 using Skil=RoR2.Skills;
 
 namespace RainstormRefinery.Survivors.Loader

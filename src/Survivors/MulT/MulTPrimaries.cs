@@ -1,9 +1,7 @@
 using RainstormRefinery.Utils;
 using RoR2.Projectile;
 using RoR2.Skills;
-using static RainstormRefinery.Skills.Skills;
 using static RainstormRefinery.Utils.GetAssetPaths;
-using static RainstormRefinery.Utils.SneedUtils.Content;
 using R2API;
 using RoR2;
 using UnityEngine;
@@ -22,7 +20,7 @@ namespace RainstormRefinery.Survivors.MulT
 
         private void RebarPuncher()
         {
-            ToolbotWeaponSkillDef m = Load<ToolbotWeaponSkillDef>(AssetLibrary.ToolbotWeaponSkillDef.ToolbotBodyFireSpear);
+            ToolbotWeaponSkillDef m = GetAssetPaths.Load<ToolbotWeaponSkillDef>(AssetLibrary.ToolbotWeaponSkillDef.ToolbotBodyFireSpear);
             m.skillDescriptionToken += "_REFINERY";
 
             // 7.5 is 750% of base damage per spear.
@@ -31,11 +29,11 @@ namespace RainstormRefinery.Survivors.MulT
 
         private void ScrapLauncher()
         {
-            ToolbotWeaponSkillDef m = Load<ToolbotWeaponSkillDef>(AssetLibrary.ToolbotWeaponSkillDef.ToolbotBodyFireGrenadeLauncher);
+            ToolbotWeaponSkillDef m = GetAssetPaths.Load<ToolbotWeaponSkillDef>(AssetLibrary.ToolbotWeaponSkillDef.ToolbotBodyFireGrenadeLauncher);
             // Restocking now speeds up with attack speed.
             m.attackSpeedBuffsRestockSpeed = true;
 
-            GameObject GrenadeLauncherProjectile = Load<GameObject>(AssetLibrary.GameObject.ToolbotGrenadeLauncherProjectile);
+            GameObject GrenadeLauncherProjectile = GetAssetPaths.Load<GameObject>(AssetLibrary.GameObject.ToolbotGrenadeLauncherProjectile);
             ProjectileSimple projectileSimple = GrenadeLauncherProjectile.GetComponent<ProjectileSimple>();
 
             // Set on the shared prefab, so every grenade spawned from it flies at 125.

@@ -24,7 +24,7 @@ namespace RainstormRefinery.Survivors.MulT
             new PowerMode();
 
             #region Stats
-            GameObject Rob2 = Load<GameObject>(AssetLibrary.GameObject.ToolbotBody);
+            GameObject Rob2 = GetAssetPaths.Load<GameObject>(AssetLibrary.GameObject.ToolbotBody);
             
             CharacterBody ToolbotBody = Rob2.GetComponent<CharacterBody>();
             // Overwrites the body's acceleration outright.

@@ -13,9 +13,7 @@ using UnityEngine.Networking;
 using EntityStates.Toolbot;
 using RainstormRefinery.Utils;
 using static RainstormRefinery.Utils.GetAssetPaths;
-using static RainstormRefinery.Utils.SneedUtils.Content;
 using static RainstormRefinery.Utils.SneedUtils;
-using RainstormRefinery.PluginBasics;
 using Mono.Cecil.Cil;
 using MonoMod.Cil;
 
@@ -41,11 +39,11 @@ namespace RainstormRefinery.Survivors.MulT
             Description();
 
             // A cooldown of 8 seconds, matching the stance's longest duration.
-            Load<SkillDef>(AssetLibrary.SkillDef.ToolbotDualWield).baseRechargeInterval = 8;
+            GetAssetPaths.Load<SkillDef>(AssetLibrary.SkillDef.ToolbotDualWield).baseRechargeInterval = 8;
             // Holding the key no longer repeats this skill; each use needs a fresh press.
-            Load<SkillDef>(AssetLibrary.SkillDef.ToolbotBodyStunDrone).mustKeyPress = true;
+            GetAssetPaths.Load<SkillDef>(AssetLibrary.SkillDef.ToolbotBodyStunDrone).mustKeyPress = true;
 
-            powerModeBuff = CreateBuffDef("bdPowerMode <RainstormRefinery>", true, false, false, true, Color.yellow, Load<BuffDef>(AssetLibrary.BuffDef.bdBodyArmor).iconSprite, false);
+            powerModeBuff = CreateBuffDef("bdPowerMode <RainstormRefinery>", true, false, false, true, Color.yellow, GetAssetPaths.Load<BuffDef>(AssetLibrary.BuffDef.bdBodyArmor).iconSprite, false);
 
             #region Hooks
             // Order matters. The On hook swaps the buff before OnEnter runs, and the IL hooks

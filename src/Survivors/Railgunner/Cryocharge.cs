@@ -1,11 +1,9 @@
 using RainstormRefinery.Utils;
-using static RainstormRefinery.Skills.Skills;
 using static RainstormRefinery.Utils.GetAssetPaths;
 using R2API;
 using RoR2;
 using RoR2.Skills;
 using UnityEngine;
-using static RainstormRefinery.Utils.SneedUtils.Content;
 using static RainstormRefinery.Utils.SneedUtils;
 
 namespace RainstormRefinery.Survivors.Railgunner
@@ -14,10 +12,10 @@ namespace RainstormRefinery.Survivors.Railgunner
     { 
         public Cryocharge()
         {
-            RailgunSkillDef m = Load<RailgunSkillDef>(AssetLibrary.RailgunSkillDef.RailgunnerBodyChargeSnipeCryo);
+            RailgunSkillDef m = GetAssetPaths.Load<RailgunSkillDef>(AssetLibrary.RailgunSkillDef.RailgunnerBodyChargeSnipeCryo);
             m.skillDescriptionToken += "_REFINERY";
 
-            RailgunSkillDef r = Load<RailgunSkillDef>(AssetLibrary.RailgunSkillDef.RailgunnerBodyFireSnipeCryo);
+            RailgunSkillDef r = GetAssetPaths.Load<RailgunSkillDef>(AssetLibrary.RailgunSkillDef.RailgunnerBodyFireSnipeCryo);
             r.skillDescriptionToken += "_REFINERY";
             // A coefficient of 16 is 1600% of base damage.
             SetAddressableEntityStateField("RoR2/DLC1/Railgunner/EntityStates.Railgunner.Weapon.FireSnipeCryo.asset", "damageCoefficient", "16");

@@ -1,11 +1,8 @@
 using R2API;
-using RainstormRefinery.PluginBasics;
 using RainstormRefinery.Utils;
 using RoR2;
 using RoR2.Skills;
 using static RainstormRefinery.Utils.GetAssetPaths;
-using static RainstormRefinery.Utils.SneedUtils.Content;
-using static RainstormRefinery.Skills.Skills;
 using static RainstormRefinery.Utils.SneedUtils;
 
 namespace RainstormRefinery.Survivors.Railgunner
@@ -14,21 +11,21 @@ namespace RainstormRefinery.Survivors.Railgunner
     {
         public SniperSecondary()
         {
-            RailgunSkillDef h = Load<RailgunSkillDef>(AssetLibrary.RailgunSkillDef.RailgunnerBodyScopeHeavy);
+            RailgunSkillDef h = GetAssetPaths.Load<RailgunSkillDef>(AssetLibrary.RailgunSkillDef.RailgunnerBodyScopeHeavy);
             h.isCombatSkill = false;
             h.skillDescriptionToken += "_REFINERY";
             // Replaces the whole keyword list, so any keywords the skill listed before are
             // dropped.
             h.keywordTokens = new string[] { "KEYWORD_ACTIVERELOAD_REFINERY" };
 
-            RailgunSkillDef f = Load<RailgunSkillDef>(AssetLibrary.RailgunSkillDef.RailgunnerBodyFireSnipeHeavy);
+            RailgunSkillDef f = GetAssetPaths.Load<RailgunSkillDef>(AssetLibrary.RailgunSkillDef.RailgunnerBodyFireSnipeHeavy);
             f.skillDescriptionToken += "_REFINERY";
 
-            RailgunSkillDef m = Load<RailgunSkillDef>(AssetLibrary.RailgunSkillDef.RailgunnerBodyScopeLight);
+            RailgunSkillDef m = GetAssetPaths.Load<RailgunSkillDef>(AssetLibrary.RailgunSkillDef.RailgunnerBodyScopeLight);
             // Only the light scope's combat flag changes; its description token stays as it was.
             m.isCombatSkill = false;
 
-            SkillDef r = Load<SkillDef>(AssetLibrary.SkillDef.RailgunnerBodyActiveReload);
+            SkillDef r = GetAssetPaths.Load<SkillDef>(AssetLibrary.SkillDef.RailgunnerBodyActiveReload);
             r.isCombatSkill = false;
             r.skillDescriptionToken += "_REFINERY";
 

@@ -1,11 +1,9 @@
 using RainstormRefinery.Utils;
-using static RainstormRefinery.Skills.Skills;
 using static RainstormRefinery.Utils.GetAssetPaths;
 using R2API;
 using RoR2;
 using RoR2.Skills;
 using UnityEngine;
-using static RainstormRefinery.Utils.SneedUtils.Content;
 using static RainstormRefinery.Utils.SneedUtils;
 
 namespace RainstormRefinery.Survivors.Railgunner
@@ -14,10 +12,10 @@ namespace RainstormRefinery.Survivors.Railgunner
     {
         public Supercharge()
         {
-            RailgunSkillDef m = Load<RailgunSkillDef>(AssetLibrary.RailgunSkillDef.RailgunnerBodyChargeSnipeSuper);
+            RailgunSkillDef m = GetAssetPaths.Load<RailgunSkillDef>(AssetLibrary.RailgunSkillDef.RailgunnerBodyChargeSnipeSuper);
             m.skillDescriptionToken += "_REFINERY";
 
-            RailgunSkillDef f = Load<RailgunSkillDef>(AssetLibrary.RailgunSkillDef.RailgunnerBodyFireSnipeSuper);
+            RailgunSkillDef f = GetAssetPaths.Load<RailgunSkillDef>(AssetLibrary.RailgunSkillDef.RailgunnerBodyFireSnipeSuper);
             f.skillDescriptionToken += "_REFINERY";
 
             // 32 is 3200% of base damage.

@@ -6,8 +6,6 @@ using RainstormRefinery.Utils;
 using RoR2.Skills;
 using UnityEngine;
 using static RainstormRefinery.Utils.GetAssetPaths;
-using static RainstormRefinery.Utils.SneedUtils.Content;
-using static RainstormRefinery.Skills.Skills;
 using RoR2;
 using R2API;
 
@@ -21,7 +19,7 @@ namespace RainstormRefinery.Survivors.Rex
         /// </summary>
         public PlantSonicBoom()
         {
-            SkillDef s = Load<SkillDef>(AssetLibrary.SkillDef.TreebotBodyPlantSonicBoom);
+            SkillDef s = GetAssetPaths.Load<SkillDef>(AssetLibrary.SkillDef.TreebotBodyPlantSonicBoom);
             // The skill now reads its description from the token with this suffix, so that token
             // needs its own language entry.
             s.skillDescriptionToken += "_REFINERY";
@@ -53,7 +51,7 @@ namespace RainstormRefinery.Survivors.Rex
             // stack; returning it keeps the call's arguments intact.
             c.EmitDelegate<System.Func<DamageInfo, DamageInfo>>(damageInfo =>
             {
-                damageInfo.AddModdedDamageType(HealthCosts.HealthCostMechanic.SkillHealthCost);
+                damageInfo.AddModdedDamageType(HealthCostMechanic.SkillHealthCost);
 
                 return damageInfo;
             });

@@ -1,13 +1,10 @@
 using Mono.Cecil.Cil;
 using MonoMod.Cil;
 using HarmonyLib;
-using RainstormRefinery.PluginBasics;
 using RainstormRefinery.Utils;
 using RoR2.Skills;
 using UnityEngine;
 using static RainstormRefinery.Utils.GetAssetPaths;
-using static RainstormRefinery.Utils.SneedUtils.Content;
-using static RainstormRefinery.Skills.Skills;
 using R2API;
 using RoR2;
 using static RainstormRefinery.Utils.SneedUtils;
@@ -18,7 +15,7 @@ namespace RainstormRefinery.Survivors.Rex
     {
         public SeedBarrage()
         {
-            SkillDef d = Load<SkillDef>(AssetLibrary.SkillDef.TreebotBodyAimMortar2);
+            SkillDef d = GetAssetPaths.Load<SkillDef>(AssetLibrary.SkillDef.TreebotBodyAimMortar2);
             d.skillDescriptionToken += "_REFINERY";
 
             // Fraction of health paid per shot: 0.1 is 10%.
@@ -45,7 +42,7 @@ namespace RainstormRefinery.Survivors.Rex
             // so the call still gets its arguments.
             c.EmitDelegate<System.Func<DamageInfo, DamageInfo>>(damageInfo =>
             {
-                DamageAPI.AddModdedDamageType(ref damageInfo.damageType, HealthCosts.HealthCostMechanic.SkillHealthCost);
+                DamageAPI.AddModdedDamageType(ref damageInfo.damageType, HealthCostMechanic.SkillHealthCost);
 
                 return damageInfo;
             });

@@ -13,7 +13,7 @@ namespace RainstormRefinery.Survivors.Rex
             // 6.
             SetAddressableEntityStateField("RoR2/Base/Treebot/EntityStates.Treebot.Weapon.FireSonicBoom.asset", "slowDuration", "6");
 
-            SkillDef m = Load<SkillDef>(AssetLibrary.SkillDef.TreebotBodySonicBoom);
+            SkillDef m = GetAssetPaths.Load<SkillDef>(AssetLibrary.SkillDef.TreebotBodySonicBoom);
             m.isCombatSkill = false;
         }
     }

@@ -9,7 +9,6 @@ using R2API.Utils;
 using static RoR2.DotController;
 using MonoMod.Cil;
 using RoR2.Orbs;
-using R2API.Networking.Interfaces;
 using RainstormRefinery.Utils;
 using System.Reflection;
 using HG;

@@ -1,5 +1,4 @@
 using EntityStates;
-using EntityStates.BrotherMonster;
 using EntityStates.DefectiveUnit;
 using R2API;
 using RainstormRefinery.Utils;

@@ -1,11 +1,9 @@
 using EntityStates;
-using EntityStates.Destructible;
 using EntityStates.Drone;
 using R2API;
 using RainstormRefinery.Utils;
 using RoR2;
 using RoR2.ContentManagement;
-using RoR2.Networking;
 using RoR2.Skills;
 using UnityEngine;
 

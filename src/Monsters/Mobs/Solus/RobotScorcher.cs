@@ -3,7 +3,6 @@ using RainstormRefinery.Utils;
 using RoR2;
 using RoR2.CharacterAI;
 using RoR2.ContentManagement;
-using RoR2.Networking;
 using RoR2.Projectile;
 using RoR2.Skills;
 using System;

@@ -1,5 +1,4 @@
 using EntityStates;
-using EntityStates.VoidMegaCrab.Weapon;
 using R2API;
 using RainstormRefinery.Utils;
 using RoR2;

@@ -1,10 +1,7 @@
 using BepInEx.Configuration;
 using EntityStates;
-using EntityStates.BeetleGuardMonster;
 using EntityStates.FalseSon;
-using EntityStates.GolemMonster;
 using EntityStates.Heretic;
-using Grumpy;
 using RainstormRefinery.Utils;
 using RoR2.Audio;
 using RoR2.Navigation;
