@@ -267,10 +267,8 @@ namespace R2API
         private static readonly List<GameObject> networkPrefabs = new List<GameObject>();
         public static IReadOnlyList<GameObject> NetworkPrefabs => networkPrefabs;
 
-        // Not an extension method so that a bare InstantiateClone(g, name) works through `using static`.
-        public static GameObject InstantiateClone(GameObject g, string nameToSet) => InstantiateClone(g, nameToSet, true);
 
-        public static GameObject InstantiateClone(this GameObject g, string nameToSet, bool registerNetwork)
+        public static GameObject InstantiateClone(this GameObject g, string nameToSet, bool registerNetwork = true)
         {
             if (g == null) throw new ArgumentNullException(nameof(g));
             GameObject clone = UnityEngine.Object.Instantiate(g);

@@ -122,7 +122,8 @@ namespace UnityEngine
 
     public class Renderer : Component
     {
-        Material[] sharedMats = new Material[0];
+        // A renderer on a prefab here has one material, since setup code reads materials[0].
+        Material[] sharedMats = { new Material() };
         MaterialPropertyBlock block;
 
         public bool enabled { get; set; } = true;

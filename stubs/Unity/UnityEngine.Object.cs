@@ -334,7 +334,12 @@ namespace UnityEngine
 
         public Transform parent { get => parentTransform; set => SetParent(value, true); }
         public int childCount => children.Count;
-        public Transform GetChild(int index) => children[index];
+        // Like Find, missing children are created: a prefab here has whatever children the plug-in asks for.
+        public Transform GetChild(int index)
+        {
+            while (children.Count <= index) new GameObject("Child" + children.Count).transform.SetParent(this, false);
+            return children[index];
+        }
 
         public Vector3 position
         {
