@@ -22,8 +22,8 @@ namespace RainstormRefinery.Difficulty
 
         private static void DeathRewards_OnKilledServer(On.RoR2.DeathRewards.orig_OnKilledServer orig, DeathRewards self, DamageReport damageReport)
         {
-            // The reward is scaled before the original hands it out. At least 1 gold is kept.
-            if (Run.instance)
+            // The reward is scaled before the original hands it out. A paying kill keeps at least 1 gold.
+            if (Run.instance && self.goldReward > 0)
             {
                 float multiplier = baseGoldMultiplier / Mathf.Pow(Mathf.Max(1f, Run.instance.difficultyCoefficient), goldFalloffExponent);
                 self.goldReward = (uint)Mathf.Max(1f, self.goldReward * multiplier);
