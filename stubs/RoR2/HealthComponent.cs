@@ -86,7 +86,11 @@ namespace RoR2
         public void AddBarrier(float value) { if (alive) barrier = Mathf.Max(0f, barrier + value); }
         public void AddBarrierAuthority(float value) => AddBarrier(value);
         public void Suicide(GameObject killerOverride = null, GameObject inflictorOverride = null, DamageTypeCombo damageType = default) => health = 0f;
-        public void TakeDamageForce(Vector3 force, bool alwaysApply = false, bool disableAirControlUntilCollision = false) { }
+        // The force goes to the body's motor, as in the game.
+        public void TakeDamageForce(Vector3 force, bool alwaysApply = false, bool disableAirControlUntilCollision = false)
+        {
+            if (body && body.characterMotor) body.characterMotor.ApplyForce(force, alwaysApply, disableAirControlUntilCollision);
+        }
         public HealthBarValues GetHealthBarValues() => new HealthBarValues { healthFraction = fullCombinedHealth > 0f ? health / fullCombinedHealth : 0f };
         public float GetBarrierDecayRate() => 0f;
         public float GetShieldBoosterDamage(int stack) => 0f;

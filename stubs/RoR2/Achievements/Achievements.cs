@@ -24,9 +24,12 @@ namespace RoR2.Achievements
         {
         }
 
-        // The game reports the grant to the user's achievement manager; nothing tracks it here.
+        // The game marks the grant for the user's achievement manager; only the mark is kept here.
+        public bool shouldGrant;
+
         public void Grant()
         {
+            shouldGrant = true;
         }
     }
 }
