@@ -134,8 +134,10 @@ namespace RainstormRefinery.Utils
                     cumulativWrite += "\n    }\n";
                 }
 
-                if (workList.Count <= 1)
+                // Once the last entry is written, its class and the namespace are closed.
+                if (workList.Count == 0)
                 {
+                    pathNames.Add(cumulativWrite + "\n    }\n}\n");
                     break;
                 }
             }
