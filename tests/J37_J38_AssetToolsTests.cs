@@ -82,14 +82,15 @@ namespace RainstormRefinery.Tests
             }
         }
 
-        // Only the first type's block is asserted: the first commit stops with one entry left and loses the last block
-        // (reported); its output is a prefix of the whole map either way.
         [Fact]
-        public void GenerateMap_WritesTheFirstTypesClass_WithTheQualifyingKeysOnly()
+        public void GenerateMap_WritesOneClassPerType_WithTheQualifyingKeysOnly()
         {
-            Assert.StartsWith("namespace RainstormRefinery.Utils.AssetLibrary {\n  public static class GameObject {\n"
+            Assert.Equal("namespace RainstormRefinery.Utils.AssetLibrary {\n  public static class GameObject {\n"
                 + "            public static string CommandoBody = \"RoR2/Base/Commando/CommandoBody.prefab\";\n"
-                + "            public static string HuntressBody = \"RoR2/Base/Huntress/HuntressBody.prefab\";\n\n    }\n",
+                + "            public static string HuntressBody = \"RoR2/Base/Huntress/HuntressBody.prefab\";\n\n    }\n"
+                + "  public static class SkillDef {\n"
+                + "            public static string CommandoBodyRoll = \"RoR2/Base/Commando/CommandoBodyRoll.asset\";\n"
+                + "            public static string HuntressBodyBlink = \"RoR2/Base/Huntress/HuntressBodyBlink.asset\";\n\n    }\n}\n",
                 Isolated.Run(typeof(J38_AssetLibraryGeneratorTests), nameof(GenerateCatalogue)));
         }
     }
