@@ -29,7 +29,7 @@ namespace RainstormRefinery.Tests
             CharacterBody body = target.AddComponent<CharacterBody>();
             body.maxHealth = 100f;
             body.bodyFlags = immune ? CharacterBody.BodyFlags.ImmuneToExecutes : CharacterBody.BodyFlags.None;
-            if (fruiting) body.AddBuff(T2Kit.Indexed(RoR2Content.Buffs.Fruiting));
+            if (fruiting) body.AddBuff(TestKit.Indexed(RoR2Content.Buffs.Fruiting));
             var values = handler(_ => new HealthComponent.HealthBarValues { curseFraction = curse, cullFraction = cull }, target.AddComponent<HealthComponent>());
             Assert.Equal(expected, values.cullFraction, 5);
         }

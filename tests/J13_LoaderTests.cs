@@ -15,7 +15,7 @@ namespace RainstormRefinery.Tests
         [Fact]
         public void SpikedFist_YanksSoonerAndSlower_ZapConeHitsHarder()
         {
-            var handler = (On.RoR2.Projectile.ProjectileGrappleController.YankState.hook_OnEnter)T2Kit.Hook(
+            var handler = (On.RoR2.Projectile.ProjectileGrappleController.YankState.hook_OnEnter)TestKit.Hook(
                 typeof(On.RoR2.Projectile.ProjectileGrappleController.YankState), "OnEnter", typeof(Survivors.Loader.GrappleFist));
             ProjectileGrappleController.YankState.delayBeforeYanking = ProjectileGrappleController.YankState.yankSpeed = -1f;
             (float, float) seenByOrig = default;

@@ -15,7 +15,7 @@ namespace RainstormRefinery.Tests
         static CharacterBody Body(BuffDef buff)
         {
             CharacterBody body = new GameObject("Body").AddComponent<CharacterBody>();
-            if (buff != null) body.AddBuff(T2Kit.Indexed(buff));
+            if (buff != null) body.AddBuff(TestKit.Indexed(buff));
             return body;
         }
 
@@ -42,7 +42,7 @@ namespace RainstormRefinery.Tests
         [InlineData(false, true, 2f)]
         public void RegenExtension_LengthensNewRegeneration(bool regen, bool marker, float expected)
         {
-            var handler = (On.RoR2.CharacterBody.hook_AddTimedBuffInternal)T2Kit.Hook(typeof(On.RoR2.CharacterBody), "AddTimedBuffInternal", typeof(RavenousBite));
+            var handler = (On.RoR2.CharacterBody.hook_AddTimedBuffInternal)TestKit.Hook(typeof(On.RoR2.CharacterBody), "AddTimedBuffInternal", typeof(RavenousBite));
             float passed = -1f;
             handler((self, buff, duration, total) => passed = duration, Body(marker ? RavenousBite.regenExtensionBuff : null),
                 regen ? RoR2Content.Buffs.CrocoRegen : RoR2Content.Buffs.Poisoned, 2f, 2f);

@@ -25,9 +25,9 @@ namespace RainstormRefinery.Tests
         [InlineData(false, 0f)]
         public void ResupplyBuff_AddsAttackSpeed(bool buffed, float expected)
         {
-            var handler = (RecalculateStatsAPI.StatHookEventHandler)T2Kit.Hook(typeof(RecalculateStatsAPI), "GetStatCoefficients", typeof(ResupplyBeacon));
+            var handler = (RecalculateStatsAPI.StatHookEventHandler)TestKit.Hook(typeof(RecalculateStatsAPI), "GetStatCoefficients", typeof(ResupplyBeacon));
             CharacterBody body = new GameObject("Captain").AddComponent<CharacterBody>();
-            if (buffed) body.AddBuff(T2Kit.Indexed(ResupplyBeacon.resupplyAttackSpeed));
+            if (buffed) body.AddBuff(TestKit.Indexed(ResupplyBeacon.resupplyAttackSpeed));
             var args = new RecalculateStatsAPI.StatHookEventArgs();
             handler(body, args);
             Assert.Equal(expected, args.attackSpeedMultAdd);

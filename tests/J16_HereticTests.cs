@@ -9,17 +9,6 @@ using Xunit;
 
 namespace RainstormRefinery.Tests
 {
-    /// <summary>Plays the BuffCatalog's part for a def the tests give to a body: a buff index of its own.</summary>
-    internal static class T3Buffs
-    {
-        static int next = 900;
-        public static BuffDef Indexed(this BuffDef buff)
-        {
-            if (buff.buffIndex == BuffIndex.None) buff.buffIndex = (BuffIndex)next++;
-            return buff;
-        }
-    }
-
     // J16 Heretic: HereticRefined(); "Heretic Item Displays"; companion com.Moffein.Heretic for the rework parts.
     [Collection("default start")]
     public class J16_HereticTests
