@@ -45,6 +45,8 @@ namespace RoR2
         public RepeatHealComponent repeatHealComponent;
         public float regenAccumulator;
         public ItemCounts itemCounts;
+        // The last hit taken (the game passes it on to its damage report); read by whoever inspects the hit.
+        public DamageInfo lastDamageTaken;
 
         private CharacterBody _body;
         public CharacterBody body { get => _body ? _body : (_body = GetComponent<CharacterBody>()); set => _body = value; }
@@ -71,6 +73,7 @@ namespace RoR2
             Func<DamageInfo> current = () => damageInfo;
             DamageInfo info = current();
             if (info == null || info.rejected || godMode) return;
+            lastDamageTaken = info;
             health = Mathf.Max(0f, health - info.damage);
         }
 
