@@ -35,7 +35,7 @@ namespace RainstormRefinery.Tests
         {
             var master = new GameObject("Master").AddComponent<CharacterMaster>();
             var body = new GameObject("Body").AddComponent<CharacterBody>();
-            if (pauseBuff) body.AddBuff(ItemKit.Indexed(ElegyOfExtinction.pauseTempItems));
+            if (pauseBuff) body.AddBuff(TestKit.Indexed(ElegyOfExtinction.pauseTempItems));
             master.bodyInstanceObject = body.gameObject;
             TemporaryItems.timeInBazaar = 5f;
             RainstormRefinery.inBazaar = inBazaar;

@@ -13,12 +13,12 @@ namespace RainstormRefinery.Tests
     [Collection("default start")]
     public class J23_CommonItemsTests
     {
-        static float PenniesArmor(int stacks) => ItemKit.Stats(typeof(RollOfPennies), ItemKit.Buffed(RollOfPennies.rollOfPenniesArmor, stacks)).armorAdd;
+        static float PenniesArmor(int stacks) => TestKit.Stats(typeof(RollOfPennies), TestKit.Buffed(RollOfPennies.rollOfPenniesArmor, stacks)).armorAdd;
 
         // The recording orig answers 99: the rework never asks it.
         static int AntlersMaxStack(int antlers) =>
             ((On.RoR2.CharacterBody.hook_GetElusiveAntlersCurrentMaxStack)Start.Handler(typeof(On.RoR2.CharacterBody), "GetElusiveAntlersCurrentMaxStack", "ElusiveAntlersReducedStacking"))
-                (s => 99, ItemKit.Body(DLC2Content.Items.SpeedBoostPickup, antlers));
+                (s => 99, TestKit.Body(DLC2Content.Items.SpeedBoostPickup, antlers));
 
         static string Firework()
         {

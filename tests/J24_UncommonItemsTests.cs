@@ -14,7 +14,7 @@ namespace RainstormRefinery.Tests
     {
         static float ShieldBoosterDamage()
         {
-            CharacterBody body = ItemKit.Body();
+            CharacterBody body = TestKit.Body();
             body.damage = 10f;
             body.maxShield = 100f;
             return ((On.RoR2.HealthComponent.hook_GetShieldBoosterDamage)Start.Handler(typeof(On.RoR2.HealthComponent), "GetShieldBoosterDamage", "KineticDampenerDamage"))
@@ -28,7 +28,7 @@ namespace RainstormRefinery.Tests
         [Fact]
         public void UncommonItems_BandolierOverstock_DampenerDamage_SpurRadius()
         {
-            int overstock = ItemKit.Stats(typeof(Bandolier), ItemKit.Buffed(Bandolier.skillOverstockSecondary, 2)).secondarySkill.bonusStockAdd;
+            int overstock = TestKit.Stats(typeof(Bandolier), TestKit.Buffed(Bandolier.skillOverstockSecondary, 2)).secondarySkill.bonusStockAdd;
             Assert.Equal("2,210,15,0", string.Join(",", overstock, ShieldBoosterDamage(), SpurRadius(50), SpurRadius(39)));
         }
 
@@ -39,11 +39,11 @@ namespace RainstormRefinery.Tests
         [InlineData(true, 30u, 100u, 0, "0,0,130")]  // no Infusion to consume
         public void InfusionBonus_ConsumesOneInfusionPerHundred_OnServer(bool server, uint before, uint added, int infusions, string expected)
         {
-            ItemDef consumed = ItemKit.Indexed(ContentAddition.ItemDefs.Single(d => d.name == "InfusionConsumed"));
-            CharacterBody body = ItemKit.Body(RoR2Content.Items.Infusion, infusions);
+            ItemDef consumed = TestKit.Indexed(ContentAddition.ItemDefs.Single(d => d.name == "InfusionConsumed"));
+            CharacterBody body = TestKit.Body(RoR2Content.Items.Infusion, infusions);
             Inventory inventory = body.inventory;
             inventory.infusionBonus = before;
-            ItemKit.Server(server, () =>
+            TestKit.Server(server, () =>
             {
                 ((On.RoR2.Inventory.hook_AddInfusionBonus)Start.Handler(typeof(On.RoR2.Inventory), "AddInfusionBonus", "Inventory_AddInfusionBonus"))
                     ((s, v) => s.infusionBonus += v, inventory, added);

@@ -12,15 +12,15 @@ namespace RainstormRefinery.Tests
     {
         static float AegisArmor(float barrier)
         {
-            CharacterBody body = ItemKit.Body(RoR2Content.Items.BarrierOnOverHeal, 2);
+            CharacterBody body = TestKit.Body(RoR2Content.Items.BarrierOnOverHeal, 2);
             body.gameObject.AddComponent<HealthComponent>().barrier = barrier;
-            return ItemKit.Stats(typeof(Aegis), body).armorAdd;
+            return TestKit.Stats(typeof(Aegis), body).armorAdd;
         }
 
         // The recording orig answers 2.
         static float CooldownScale(int bottledChaos) =>
             ((On.RoR2.Inventory.hook_CalculateEquipmentCooldownScale)Start.Handler(typeof(On.RoR2.Inventory), "CalculateEquipmentCooldownScale", "BottledChaosEquipmentCooldown"))
-                (s => 2f, ItemKit.Body(DLC1Content.Items.RandomEquipmentTrigger, bottledChaos).inventory);
+                (s => 2f, TestKit.Body(DLC1Content.Items.RandomEquipmentTrigger, bottledChaos).inventory);
 
         static BuffDef IcicleWardBuff() => GetAssetPaths.Load<GameObject>(AssetLibrary.GameObject.IcicleAura).GetComponent<BuffWard>().buffDef;
 

@@ -28,7 +28,7 @@ namespace RainstormRefinery.Tests
             List<UniquePickup> drops;
             try
             {
-                PickupCatalog.itemIndexToPickupIndex = new PickupIndex[(int)T5.Indexed(RoR2Content.Items.GhostOnKill).itemIndex + 1];
+                PickupCatalog.itemIndexToPickupIndex = new PickupIndex[(int)TestKit.Indexed(RoR2Content.Items.GhostOnKill).itemIndex + 1];
                 PickupCatalog.itemIndexToPickupIndex[(int)RoR2Content.Items.GhostOnKill.itemIndex] = new PickupIndex(42);
                 drops = DropRewards(new GameObject("Horde").AddComponent<BossGroup>());
             }
@@ -75,7 +75,7 @@ namespace RainstormRefinery.Tests
             try
             {
                 BodyCatalog.bodyPrefabs = new[] { new GameObject("BeetleGuardBody"), new GameObject("BeetleGuardAllyBody") };
-                CharacterBody guard = T5.Body();
+                CharacterBody guard = TestKit.Body();
                 guard.bodyIndex = BodyCatalog.FindBodyIndex(bodyName);
                 var args = new RecalculateStatsAPI.StatHookEventArgs();
                 ((SharedHooks.Handle_GetStatCoefficients)Start.Handler(typeof(SharedHooks), nameof(SharedHooks.Handle_GetStatCoefficients_Actions), "OffensiveBeetleGuards"))(guard, args, guard.inventory);
@@ -90,19 +90,19 @@ namespace RainstormRefinery.Tests
         [InlineData(3, false, 0f)]
         public void TitanicKnurl_GivesTenArmorPerStack_ThroughTheStatChannel(int knurls, bool hasInventory, float armor)
         {
-            CharacterBody body = T5.Body(RoR2Content.Items.Knurl, knurls, hasInventory);
+            CharacterBody body = TestKit.Body(RoR2Content.Items.Knurl, knurls, hasInventory);
             var args = new RecalculateStatsAPI.StatHookEventArgs();
             ((SharedHooks.Handle_GetStatCoefficients)Start.Handler(typeof(SharedHooks), nameof(SharedHooks.Handle_GetStatCoefficients_Actions), "KnurlArmor"))(body, args, body.inventory);
             // The channel reaches the game only through SharedHooks' GetStatCoefficients subscriber.
-            Assert.Equal($"{armor},True", $"{args.armorAdd},{T5.Has(typeof(RecalculateStatsAPI), nameof(RecalculateStatsAPI.GetStatCoefficients), "GetStatCoefficients")}");
+            Assert.Equal($"{armor},True", $"{args.armorAdd},{TestKit.Has(typeof(RecalculateStatsAPI), nameof(RecalculateStatsAPI.GetStatCoefficients), "GetStatCoefficients")}");
         }
 
         [Fact]
         public void Shatterspleen_AddsTenBleedChancePerStackAfterOrig_AndRemovesTheCritBleed()
         {
-            CharacterBody body = T5.Body(RoR2Content.Items.BleedOnHitAndExplode, 2);
+            CharacterBody body = TestKit.Body(RoR2Content.Items.BleedOnHitAndExplode, 2);
             ((On.RoR2.CharacterBody.hook_RecalculateStats)Start.Handler(typeof(On.RoR2.CharacterBody), "RecalculateStats", "SpleenBleedChance"))(b => b.bleedChance = 5f, body);
-            Assert.Equal("25,True", $"{body.bleedChance},{T5.Has(typeof(IL.RoR2.GlobalEventManager), "ProcessHitEnemy", "RemoveCritBleed")}");
+            Assert.Equal("25,True", $"{body.bleedChance},{TestKit.Has(typeof(IL.RoR2.GlobalEventManager), "ProcessHitEnemy", "RemoveCritBleed")}");
         }
 
         public static string KeysFalse()
@@ -111,11 +111,11 @@ namespace RainstormRefinery.Tests
                 "Items/Items - Boss|Shatterspleen=false", "Items/Items - Boss|Titanic Knurl=false" });
             ItemDef Def(string key) => GetAssetPaths.Load<ItemDef>(key);
             ItemDef mask = Def(AssetLibrary.ItemDef.GhostOnKill);
-            return string.Join(",", mask.tier, mask.descriptionToken.EndsWith("_REFINERY"), T5.Has(typeof(IL.RoR2.GlobalEventManager), "OnCharacterDeath", "ModifyGhostCreation"),
-                T5.Names(typeof(On.RoR2.BossGroup), "DropRewards"), T5.Names(typeof(On.RoR2.ItemCatalog), "SetItemRelationships"),
-                T5.Names(typeof(On.RoR2.CharacterMaster), "GetDeployableSameSlotLimit"),
+            return string.Join(",", mask.tier, mask.descriptionToken.EndsWith("_REFINERY"), TestKit.Has(typeof(IL.RoR2.GlobalEventManager), "OnCharacterDeath", "ModifyGhostCreation"),
+                TestKit.Names(typeof(On.RoR2.BossGroup), "DropRewards"), TestKit.Names(typeof(On.RoR2.ItemCatalog), "SetItemRelationships"),
+                TestKit.Names(typeof(On.RoR2.CharacterMaster), "GetDeployableSameSlotLimit"),
                 Start.Handlers(typeof(SharedHooks), nameof(SharedHooks.Handle_GetStatCoefficients_Actions)).Count(d => d.Method.Name is "OffensiveBeetleGuards" or "KnurlArmor"),
-                T5.Has(typeof(On.RoR2.CharacterBody), "RecalculateStats", "SpleenBleedChance"), T5.Has(typeof(IL.RoR2.GlobalEventManager), "ProcessHitEnemy", "RemoveCritBleed"),
+                TestKit.Has(typeof(On.RoR2.CharacterBody), "RecalculateStats", "SpleenBleedChance"), TestKit.Has(typeof(IL.RoR2.GlobalEventManager), "ProcessHitEnemy", "RemoveCritBleed"),
                 new[] { AssetLibrary.ItemDef.BeetleGland, AssetLibrary.ItemDef.Knurl, AssetLibrary.ItemDef.BleedOnHitAndExplode }.Count(k => Def(k).pickupToken.EndsWith("_REFINERY")));
         }
 

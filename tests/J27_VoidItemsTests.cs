@@ -15,9 +15,9 @@ namespace RainstormRefinery.Tests
         static DamageInfo VoidCrit(int lenses)
         {
             if (!GlobalEventManager.instance) GlobalEventManager.instance = new GameObject("GlobalEventManager").AddComponent<GlobalEventManager>();
-            CharacterBody attacker = T5.Body(DLC1Content.Items.CritGlassesVoid, lenses);
+            CharacterBody attacker = TestKit.Body(DLC1Content.Items.CritGlassesVoid, lenses);
             attacker.damage = 12f;
-            CharacterBody victim = T5.Body();
+            CharacterBody victim = TestKit.Body();
             var hit = new DamageInfo { attacker = attacker.gameObject, damage = 20f, procCoefficient = 1f };
             ((SharedHooks.Handle_GlobalHitEvent)Start.Handler(typeof(SharedHooks), nameof(SharedHooks.Handle_GlobalHitEvent_Actions), "VoidCritDamageEvent"))(victim, attacker, hit);
             return victim.healthComponent.lastDamageTaken;
@@ -42,10 +42,10 @@ namespace RainstormRefinery.Tests
         public static string KeysFalse()
         {
             Start.Run(null, new[] { "Items/Items - Void|Lost Seers Lenses=false", "Items/Items - Uncommon|Will-o-the-Wisp - no proc=false" });
-            return string.Join(",", T5.Has(typeof(SharedHooks), nameof(SharedHooks.Handle_GlobalHitEvent_Actions), "VoidCritDamageEvent"),
-                T5.Has(typeof(IL.RoR2.HealthComponent), "TakeDamageProcess", "VoidCritRework"), VoidGlasses.VoidCritFlashSimple == null,
+            return string.Join(",", TestKit.Has(typeof(SharedHooks), nameof(SharedHooks.Handle_GlobalHitEvent_Actions), "VoidCritDamageEvent"),
+                TestKit.Has(typeof(IL.RoR2.HealthComponent), "TakeDamageProcess", "VoidCritRework"), VoidGlasses.VoidCritFlashSimple == null,
                 GetAssetPaths.Load<GameObject>(AssetLibrary.GameObject.ExplodeOnDeathVoidExplosion).GetComponent<DelayBlast>().procCoefficient,
-                T5.Has(typeof(IL.RoR2.HealthComponent), "TakeDamageProcess", "WillOWispDamageNerf"));
+                TestKit.Has(typeof(IL.RoR2.HealthComponent), "TakeDamageProcess", "WillOWispDamageNerf"));
         }
 
         [Fact]

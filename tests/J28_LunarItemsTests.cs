@@ -44,7 +44,7 @@ namespace RainstormRefinery.Tests
         {
             bool origCalled = false;
             ((On.RoR2.Items.TransferDebuffOnHitUtils.hook_FireProjectile)Start.Handler(typeof(On.RoR2.Items.TransferDebuffOnHitUtils), "FireProjectile", "TransferDebuffOnHitUtils_FireProjectile"))(
-                (b, t) => origCalled = true, T5.Body(), new GameObject("Target"));
+                (b, t) => origCalled = true, TestKit.Body(), new GameObject("Target"));
             Assert.Equal("True,True,False", string.Join(",", NeutroniumWeight.NeutroniumWeightBehavior.itemReworkEnabled,
                 ContentAddition.Effects.Contains(NeutroniumWeight.NeutroniumOrbEffect) && NeutroniumWeight.NeutroniumOrbEffect.name == "NeutroniumOrbEffect", origCalled));
         }
@@ -54,7 +54,7 @@ namespace RainstormRefinery.Tests
             Start.Run(null, new[] { "Items/Items - Lunar|Neutronium Weight=false", "Items/Items - Lunar|Elegy of Extinction=false" });
             EquipmentDef elegy = GetAssetPaths.Load<EquipmentDef>(AssetLibrary.EquipmentDef.LunarPortalOnUse);
             return string.Join(",", NeutroniumWeight.NeutroniumWeightBehavior.itemReworkEnabled, NeutroniumWeight.NeutroniumOrbEffect == null,
-                T5.Names(typeof(On.RoR2.Items.TransferDebuffOnHitUtils), "FireProjectile"), T5.Has(typeof(IL.RoR2.CharacterBody), "RecalculateStats", "NeutroniumWeightStatUpdate"),
+                TestKit.Names(typeof(On.RoR2.Items.TransferDebuffOnHitUtils), "FireProjectile"), TestKit.Has(typeof(IL.RoR2.CharacterBody), "RecalculateStats", "NeutroniumWeightStatUpdate"),
                 GetAssetPaths.Load<ItemDef>(AssetLibrary.ItemDef.TransferDebuffOnHit).pickupToken.EndsWith("_REFINERY"), elegy.cooldown, elegy.nameToken == "EQUIPMENT_TEMPITEMCONVERSION_NAME");
         }
 

@@ -12,9 +12,9 @@ namespace RainstormRefinery.Tests
     {
         static float LeechedHealth(bool lifeSteal)
         {
-            CharacterBody attacker = T5.Body();
+            CharacterBody attacker = TestKit.Body();
             attacker.healthComponent.health = 50f;
-            if (lifeSteal) attacker.AddBuff(T5.Indexed(RoR2Content.Buffs.LifeSteal));
+            if (lifeSteal) attacker.AddBuff(TestKit.Indexed(RoR2Content.Buffs.LifeSteal));
             ((SharedHooks.Handle_GlobalDamageEvent)Start.Handler(typeof(SharedHooks), nameof(SharedHooks.Handle_GlobalDamageEvent_Actions), "TotalDamageLeech"))(
                 new DamageReport { attacker = attacker.gameObject, attackerBody = attacker, damageDealt = 100f });
             return attacker.healthComponent.health;
@@ -44,10 +44,10 @@ namespace RainstormRefinery.Tests
         {
             Start.Run(null, new[] { "Items/Items - Equipment|Executive Card=false" });
             EquipmentDef card = GetAssetPaths.Load<EquipmentDef>(AssetLibrary.EquipmentDef.MultiShopCard);
-            return string.Join(",", card.cooldown, card.pickupToken.EndsWith("_REFINERY"), T5.Names(typeof(On.RoR2.Items.MultiShopCardUtils), "OnPurchase"),
+            return string.Join(",", card.cooldown, card.pickupToken.EndsWith("_REFINERY"), TestKit.Names(typeof(On.RoR2.Items.MultiShopCardUtils), "OnPurchase"),
                 // Elegy has a handler of the same name.
                 Start.Handlers(typeof(On.RoR2.EquipmentSlot), "PerformEquipmentAction").Any(d => d.Method.DeclaringType.Name == "ExecutiveCard"),
-                T5.Has(typeof(On.RoR2.EquipmentSlot), "FireCommandMissile", "IncreaseMissileCount"));
+                TestKit.Has(typeof(On.RoR2.EquipmentSlot), "FireCommandMissile", "IncreaseMissileCount"));
         }
 
         [Fact]

@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
 using RoR2;
+using UnityEngine;
+using UnityEngine.Networking;
 
 namespace RainstormRefinery.Tests
 {
@@ -11,7 +13,12 @@ namespace RainstormRefinery.Tests
         public static Delegate Hook(Type type, string name, Type owner) =>
             Start.Handlers(type, name).Single(d => d.Method.DeclaringType == owner || d.Method.DeclaringType.DeclaringType == owner);
 
-        /// <summary>Gives a stand-in buff a catalog index (as the game's BuffCatalog would), so bodies can hold it.</summary>
+        /// <summary>Names of the stored handlers of that event, joined.</summary>
+        public static string Names(Type type, string name) => string.Join("+", Start.Handlers(type, name).Select(d => d.Method.Name));
+
+        public static bool Has(Type type, string name, string method) => Start.Handlers(type, name).Any(d => d.Method.Name == method);
+
+        /// <summary>Gives a def a catalog index, as the game's catalogs would, so bodies can hold it.</summary>
         public static BuffDef Indexed(this BuffDef buff)
         {
             if (buff.buffIndex == BuffIndex.None)
@@ -20,6 +27,48 @@ namespace RainstormRefinery.Tests
                 buff.buffIndex = (BuffIndex)(BuffCatalog.buffDefs.Length - 1);
             }
             return buff;
+        }
+
+        public static ItemDef Indexed(this ItemDef item)
+        {
+            if (item.itemIndex == ItemIndex.None)
+            {
+                ItemCatalog.itemDefs = ItemCatalog.itemDefs.Append(item).ToArray();
+                item.itemIndex = (ItemIndex)(ItemCatalog.itemDefs.Length - 1);
+            }
+            return item;
+        }
+
+        /// <summary>A body with its own inventory (unless told otherwise), holding <paramref name="count"/> of the item.</summary>
+        public static CharacterBody Body(ItemDef item = null, int count = 0, bool inventory = true)
+        {
+            var body = new GameObject("Body").AddComponent<CharacterBody>();
+            if (inventory) body.inventory = body.gameObject.AddComponent<Inventory>();
+            if (inventory && item) body.inventory.GiveItemPermanent(Indexed(item), count);
+            return body;
+        }
+
+        public static CharacterBody Buffed(BuffDef buff, int stacks)
+        {
+            var body = Body();
+            for (int i = 0; i < stacks; i++) body.AddBuff(Indexed(buff));
+            return body;
+        }
+
+        /// <summary>The RecalculateStatsAPI.GetStatCoefficients handler declared by <paramref name="owner"/>, called on a body.</summary>
+        public static R2API.RecalculateStatsAPI.StatHookEventArgs Stats(Type owner, CharacterBody body)
+        {
+            var args = new R2API.RecalculateStatsAPI.StatHookEventArgs();
+            ((R2API.RecalculateStatsAPI.StatHookEventHandler)Start.Handlers(typeof(R2API.RecalculateStatsAPI), "GetStatCoefficients")
+                .Single(d => d.Method.DeclaringType == owner))(body, args);
+            return args;
+        }
+
+        public static T Server<T>(bool server, Func<T> run)
+        {
+            bool was = NetworkServer.active;
+            NetworkServer.active = server;
+            try { return run(); } finally { NetworkServer.active = was; }
         }
     }
 }
