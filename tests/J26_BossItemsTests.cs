@@ -120,9 +120,9 @@ namespace RainstormRefinery.Tests
         }
 
         [Fact]
-        public void KeysFalse_LeaveMaskTierAndBossItemHandlersOut_ButKeepTextAndGhostHooks()
+        public void KeysFalse_LeaveMaskTierAndBossItemsOut_ButKeepMaskTextAndGhostHooks()
         {
-            Assert.Equal("NoTier,True,True,,,,0,False,False,3", Isolated.Run(typeof(J26_BossItemsTests), nameof(KeysFalse)));
+            Assert.Equal("NoTier,True,True,,,,0,False,False,0", Isolated.Run(typeof(J26_BossItemsTests), nameof(KeysFalse)));
         }
     }
 }

@@ -15,10 +15,11 @@ namespace RainstormRefinery.Items.BossTier
 
         public QueensGland()
         {
+            if (!enabled) return;
+
             ItemDef gland = GetAssetPaths.Load<ItemDef>(AssetLibrary.ItemDef.BeetleGland);
             gland.pickupToken += "_REFINERY";
             gland.descriptionToken += "_REFINERY";
-            if (!enabled) return;
 
             On.RoR2.CharacterMaster.GetDeployableSameSlotLimit += MoreBeetleGuards;
             SharedHooks.Handle_GetStatCoefficients_Actions += OffensiveBeetleGuards;

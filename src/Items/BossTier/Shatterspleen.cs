@@ -17,10 +17,11 @@ namespace RainstormRefinery.Items.BossTier
 
         public Shatterspleen()
         {
+            if (!enabled) return;
+
             ItemDef spleen = GetAssetPaths.Load<ItemDef>(AssetLibrary.ItemDef.BleedOnHitAndExplode);
             spleen.pickupToken += "_REFINERY";
             spleen.descriptionToken += "_REFINERY";
-            if (!enabled) return;
 
             On.RoR2.CharacterBody.RecalculateStats += SpleenBleedChance;
             IL.RoR2.GlobalEventManager.ProcessHitEnemy += RemoveCritBleed;

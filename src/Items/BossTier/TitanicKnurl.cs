@@ -11,10 +11,11 @@ namespace RainstormRefinery.Items.BossTier
 
         public TitanicKnurl()
         {
+            if (!enabled) return;
+
             ItemDef knurl = GetAssetPaths.Load<ItemDef>(AssetLibrary.ItemDef.Knurl);
             knurl.pickupToken += "_REFINERY";
             knurl.descriptionToken += "_REFINERY";
-            if (!enabled) return;
 
             SharedHooks.Handle_GetStatCoefficients_Actions += KnurlArmor;
         }
