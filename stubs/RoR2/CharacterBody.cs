@@ -163,10 +163,23 @@ namespace RoR2
         public void AddTimedBuff(BuffIndex buffType, float duration) => AddTimedBuff(BuffCatalog.GetBuffDef(buffType), duration);
         public void AddTimedBuff(BuffDef buffDef, float duration, int maxStacks)
         {
-            if (buffDef != null && GetBuffCount(buffDef) < maxStacks) AddTimedBuffInternal(buffDef, duration, duration);
+            if (buffDef == null) return;
+            if (GetBuffCount(buffDef) < maxStacks)
+            {
+                AddTimedBuffInternal(buffDef, duration, duration);
+                return;
+            }
+            // At the cap the game refreshes the stack of that buff with the shortest timer left instead.
+            TimedBuff shortest = null;
+            foreach (TimedBuff timedBuff in timedBuffs)
+                if (timedBuff.buffIndex == buffDef.buffIndex && timedBuff.timer < (shortest != null ? shortest.timer : duration)) shortest = timedBuff;
+            if (shortest != null) shortest.timer = duration;
         }
 
-        public void AddTimedBuffDontRefreshDuration(BuffDef buffDef, float duration, int maxStacks) => AddTimedBuff(buffDef, duration, maxStacks);
+        public void AddTimedBuffDontRefreshDuration(BuffDef buffDef, float duration, int maxStacks)
+        {
+            if (buffDef != null && GetBuffCount(buffDef) < maxStacks) AddTimedBuffInternal(buffDef, duration, duration);
+        }
 
         private void AddTimedBuffInternal(BuffDef buffDef, float duration, float totalDurationOverride)
         {
