@@ -40,14 +40,14 @@ namespace RainstormRefinery.Tests
         [InlineData(true, true, "1|")]
         public void PostTakeDamage_TaggedHitDisablesShieldRegen(bool tagged, bool rejected, string expected)
         {
-            Kit.Indexed(HealthCostMechanic.shieldRegenDisabled);
-            CharacterBody victim = Kit.Body();
+            TestKit.Indexed(HealthCostMechanic.shieldRegenDisabled);
+            CharacterBody victim = TestKit.Body();
             var hit = new DamageInfo { rejected = rejected };
             if (tagged) hit.AddModdedDamageType(HealthCostMechanic.SkillHealthCost);
             int origCalls = 0;
             var post = (On.RoR2.HealthComponent.hook_TakeDamageProcess)Start.Handler(typeof(On.RoR2.HealthComponent), "TakeDamageProcess", "HealthComponent_PostTakeDamageProcess");
-            Kit.AsServer(true, () => { post((s, d) => origCalls++, victim.healthComponent, hit); return 0; });
-            Assert.Equal(expected, origCalls + "|" + Kit.Timed(victim));
+            TestKit.Server(true, () => { post((s, d) => origCalls++, victim.healthComponent, hit); return 0; });
+            Assert.Equal(expected, origCalls + "|" + TestKit.Timed(victim));
         }
 
         // Same team: the hit's proc coefficient is zeroed before orig sees it; other team: kept.
@@ -56,7 +56,7 @@ namespace RainstormRefinery.Tests
         [InlineData(TeamIndex.Monster, 1f)]
         public void RemoveSelfProc_ZeroesProcOnSameTeamHits(TeamIndex victimTeam, float expected)
         {
-            CharacterBody attacker = Kit.Body(), victim = Kit.Body();
+            CharacterBody attacker = TestKit.Body(), victim = TestKit.Body();
             attacker.teamComponent.teamIndex = TeamIndex.Player;
             victim.teamComponent.teamIndex = victimTeam;
             float seen = -1;

@@ -15,13 +15,13 @@ namespace RainstormRefinery.Tests
         // Dodge OnEnter then OnExit through the stored handlers: HiddenInvincibility stacks after each, and orig calls.
         static string Dodge(bool server)
         {
-            CharacterBody body = Kit.Body();
+            CharacterBody body = TestKit.Body();
             var dodge = new DodgeState { outer = body.gameObject.AddComponent<EntityStateMachine>() };
-            BuffDef invincible = Kit.Indexed(RoR2Content.Buffs.HiddenInvincibility);
+            BuffDef invincible = TestKit.Indexed(RoR2Content.Buffs.HiddenInvincibility);
             int origCalls = 0;
             var enter = (On.EntityStates.Commando.DodgeState.hook_OnEnter)Start.Handler(typeof(On.EntityStates.Commando.DodgeState), "OnEnter", "CommandoDodge_AddInvincibility");
             var exit = (On.EntityStates.Commando.DodgeState.hook_OnExit)Start.Handler(typeof(On.EntityStates.Commando.DodgeState), "OnExit", "CommandoDodge_RemoveInvincibility");
-            return Kit.AsServer(server, () =>
+            return TestKit.Server(server, () =>
             {
                 enter(s => origCalls++, dodge);
                 int during = body.GetBuffCount(invincible);

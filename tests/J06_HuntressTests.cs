@@ -18,7 +18,7 @@ namespace RainstormRefinery.Tests
         {
             var skills = new GameObject("Huntress").AddComponent<SkillLocator>();
             var hurtBox = new GameObject("Target").AddComponent<HurtBox>();
-            if (liveTarget) hurtBox.healthComponent = Kit.Body().healthComponent;
+            if (liveTarget) hurtBox.healthComponent = TestKit.Body().healthComponent;
             orb.isCrit = crit;
             orb.target = hurtBox;
             orb.attacker = skills.gameObject;

@@ -14,7 +14,7 @@ namespace RainstormRefinery.Tests
     {
         static string Dagger(bool superBleed, DamageSource source)
         {
-            CharacterBody victim = Kit.Body(superBleed ? RoR2Content.Buffs.SuperBleed : null);
+            CharacterBody victim = TestKit.Buffed(superBleed ? RoR2Content.Buffs.SuperBleed : null, 1);
             var hit = new DamageInfo { damage = 100, damageType = source };
             var boost = (SharedHooks.Handle_PreTakeDamageProcessEvent)Start.Handler(typeof(SharedHooks), nameof(SharedHooks.Handle_PreTakeDamageProcess_Actions), "DaggerSuperBleedDamageBoost");
             boost(victim.healthComponent, ref hit);
@@ -33,7 +33,7 @@ namespace RainstormRefinery.Tests
         public void Bandit_SuperBleedBoost_ShivSlow_SmokeCooldown()
         {
             Assert.Equal("125,DeathMark|0.4|8", string.Join("|", Dagger(true, DamageSource.Secondary),
-                ShivSlow(Kit.Body(ShivSecondary.altSuperbleedBuff)),
+                ShivSlow(TestKit.Buffed(ShivSecondary.altSuperbleedBuff, 1)),
                 GetAssetPaths.Load<SkillDef>(AssetLibrary.SkillDef.ThrowSmokebomb).baseRechargeInterval));
         }
 
@@ -43,7 +43,7 @@ namespace RainstormRefinery.Tests
         [InlineData(true, DamageSource.Equipment)]
         public void DaggerBoost_NeedsSuperBleedAndSkillHit(bool superBleed, DamageSource source)
         {
-            Assert.Equal("100,Default|0", Dagger(superBleed, source) + "|" + ShivSlow(Kit.Body()));
+            Assert.Equal("100,Default|0", Dagger(superBleed, source) + "|" + ShivSlow(TestKit.Body()));
         }
 
         public static string SecondariesOff()

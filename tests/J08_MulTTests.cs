@@ -29,7 +29,7 @@ namespace RainstormRefinery.Tests
         {
             var bounce = PowersawRework.buzzsawProj.GetComponents<PowersawRework.SimpleBounceProjectile>().Single();
             var priority = (On.EntityStates.Toolbot.FireBuzzsaw.hook_GetMinimumInterruptPriority)Start.Handler(typeof(On.EntityStates.Toolbot.FireBuzzsaw), "GetMinimumInterruptPriority", "FireBuzzsaw_GetMinimumInterruptPriority");
-            Assert.Equal("60/0|3,65,0|Skill", string.Join("|", PowerModeArmor(Kit.Body(PowerMode.powerModeBuff)) + "/" + PowerModeArmor(Kit.Body()),
+            Assert.Equal("60/0|3,65,0|Skill", string.Join("|", PowerModeArmor(TestKit.Buffed(PowerMode.powerModeBuff, 1)) + "/" + PowerModeArmor(TestKit.Body()),
                 $"{bounce.lifetime},{bounce.desiredForwardSpeed},{PowersawRework.buzzsawProj.GetComponents<BoomerangProjectile>().Length}",
                 priority(s => InterruptPriority.Any, new FireBuzzsaw())));
         }

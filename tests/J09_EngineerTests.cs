@@ -15,8 +15,8 @@ namespace RainstormRefinery.Tests
         // the AddTimedBuffInternal handler: "orig calls|timers|count".
         static string Apply(BuffDef buff, int stacks)
         {
-            CharacterBody body = Kit.Body();
-            for (int i = 1; i <= stacks; i++) body.AddTimedBuff(Kit.Indexed(buff), i);
+            CharacterBody body = TestKit.Body();
+            for (int i = 1; i <= stacks; i++) body.AddTimedBuff(TestKit.Indexed(buff), i);
             int origCalls = 0;
             var cap = (On.RoR2.CharacterBody.hook_AddTimedBuffInternal)Start.Handler(typeof(On.RoR2.CharacterBody), "AddTimedBuffInternal", "CharacterBody_ShieldBuffCap");
             cap((b, d, t, o) => origCalls++, body, buff, 6, 6);

@@ -48,12 +48,17 @@ namespace RainstormRefinery.Tests
             return body;
         }
 
+        /// <summary>A body holding <paramref name="stacks"/> of the buff (none for a null buff).</summary>
         public static CharacterBody Buffed(BuffDef buff, int stacks)
         {
             var body = Body();
-            for (int i = 0; i < stacks; i++) body.AddBuff(Indexed(buff));
+            if (buff != null) body.SetBuffCount(Indexed(buff).buffIndex, stacks);
             return body;
         }
+
+        /// <summary>The body's timed buffs as "name:timer".</summary>
+        public static string Timed(CharacterBody body) =>
+            string.Join(",", body.timedBuffs.Select(t => BuffCatalog.GetBuffDef(t.buffIndex)?.name + ":" + t.timer));
 
         /// <summary>The RecalculateStatsAPI.GetStatCoefficients handler declared by <paramref name="owner"/>, called on a body.</summary>
         public static R2API.RecalculateStatsAPI.StatHookEventArgs Stats(Type owner, CharacterBody body)
