@@ -142,7 +142,7 @@ namespace RainstormRefinery.Survivors
             if (!c.TryGotoNext(MoveType.After,
                 x => x.MatchLdfld<DamageInfo>("delayedDamageSecondHalf")))
             {
-                Debug.LogError("RainstormRefinery.Items.CommonTier.WarpedEcho: WarpedEchoShieldInteraction hook failed");
+                Debug.LogError("RainstormRefinery.Survivors.HealthCostMechanic: HealthCostsOutOfDanger hook failed");
             }
             c.Emit(OpCodes.Ldarg_1);
             c.EmitDelegate<Func<bool, DamageReport, bool>>((dontEnterDanger, damageReport) =>
