@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text.Json;
@@ -22,9 +23,8 @@ namespace RainstormRefinery.Tests
         /// </summary>
         public static string MissingTokens()
         {
-            string file = Path.Combine(Path.GetDirectoryName(typeof(RainstormRefinery).Assembly.Location), "RainstormRefinery.language");
-            JsonElement en = JsonDocument.Parse(File.ReadAllText(file)).RootElement.GetProperty("en");
-            var vanilla = Start.VanillaTokens().Select(r => r[3]).ToHashSet();
+            JsonElement en = English();
+            var vanilla = GameTokens();
             var defs = Addressables.ResourceLocators.SelectMany(l => l.Keys).Select(k => Addressables.LoadAssetAsync<Object>(k).WaitForCompletion())
                 .Concat(ContentAddition.SkillDefs).Concat(ContentAddition.ItemDefs).Concat(ContentAddition.BuffDefs).Concat(ContentAddition.UnlockableDefs)
                 .OfType<ScriptableObject>().Distinct();
@@ -32,6 +32,23 @@ namespace RainstormRefinery.Tests
                     .Select(f => (string)f.GetValue(d)).Where(t => !string.IsNullOrEmpty(t) && !vanilla.Contains(t))
                     .Concat(((d as SkillDef)?.keywordTokens ?? new string[0]).Where(t => t.EndsWith("_REFINERY"))));
             return string.Join(",", tokens.Distinct().Where(t => !en.TryGetProperty(t, out JsonElement s) || s.GetString() == "").OrderBy(t => t));
+        }
+
+        static JsonElement English()
+        {
+            string file = Path.Combine(Path.GetDirectoryName(typeof(RainstormRefinery).Assembly.Location), "RainstormRefinery.language");
+            return JsonDocument.Parse(File.ReadAllText(file)).RootElement.GetProperty("en");
+        }
+
+        // The game's own tokens: the defs' vanilla ones, the Shadowfade text the new skill points at as it is, and
+        // Power Mode's description, which PowerMode.cs adds itself only when Power Mode is on.
+        static HashSet<string> GameTokens() => Start.VanillaTokens().Select(r => r[3])
+            .Concat(new[] { "SKILL_LUNAR_UTILITY_REPLACEMENT_NAME", "SKILL_LUNAR_UTILITY_REPLACEMENT_DESCRIPTION", "TOOLBOT_SPECIAL_ALT_DESCRIPTION" }).ToHashSet();
+
+        [Fact]
+        public void LanguageFile_SetsNoGameToken()
+        {
+            Assert.Equal("", string.Join(",", English().EnumerateObject().Select(p => p.Name).Where(GameTokens().Contains)));
         }
 
         [Fact]
