@@ -32,6 +32,14 @@ namespace RainstormRefinery.Tests
             Assert.Equal("2,210,15,0", string.Join(",", overstock, ShieldBoosterDamage(), SpurRadius(50), SpurRadius(39)));
         }
 
+        // Set before the tier catalog exists, the consumed def keeps its tier through deprecatedTier.
+        [Fact]
+        public void ConsumedInfusion_HasNoTier()
+        {
+            ItemDef consumed = ContentAddition.ItemDefs.Single(d => d.name == "InfusionConsumed");
+            Assert.Equal("NoTier,NoTier", $"{consumed.deprecatedTier},{consumed.tier}");
+        }
+
         [Theory]
         [InlineData(true, 30u, 100u, 2, "1,1,30")]   // 130 reached: one Infusion is consumed, 100 spent
         [InlineData(false, 30u, 100u, 2, "2,0,130")] // clients convert nothing

@@ -111,7 +111,7 @@ namespace RainstormRefinery.Tests
                 "Items/Items - Boss|Shatterspleen=false", "Items/Items - Boss|Titanic Knurl=false" });
             ItemDef Def(string key) => GetAssetPaths.Load<ItemDef>(key);
             ItemDef mask = Def(AssetLibrary.ItemDef.GhostOnKill);
-            return string.Join(",", mask.tier, mask.descriptionToken.EndsWith("_REFINERY"), TestKit.Has(typeof(IL.RoR2.GlobalEventManager), "OnCharacterDeath", "ModifyGhostCreation"),
+            return string.Join(",", mask.tier == ItemTier.Boss, mask.descriptionToken.EndsWith("_REFINERY"), TestKit.Has(typeof(IL.RoR2.GlobalEventManager), "OnCharacterDeath", "ModifyGhostCreation"),
                 TestKit.Names(typeof(On.RoR2.BossGroup), "DropRewards"), TestKit.Names(typeof(On.RoR2.ItemCatalog), "SetItemRelationships"),
                 TestKit.Names(typeof(On.RoR2.CharacterMaster), "GetDeployableSameSlotLimit"),
                 Start.Handlers(typeof(SharedHooks), nameof(SharedHooks.Handle_GetStatCoefficients_Actions)).Count(d => d.Method.Name is "OffensiveBeetleGuards" or "KnurlArmor"),
@@ -122,7 +122,7 @@ namespace RainstormRefinery.Tests
         [Fact]
         public void KeysFalse_LeaveMaskTierAndBossItemsOut_ButKeepMaskTextAndGhostHooks()
         {
-            Assert.Equal("NoTier,True,True,,,,0,False,False,0", Isolated.Run(typeof(J26_BossItemsTests), nameof(KeysFalse)));
+            Assert.Equal("False,True,True,,,,0,False,False,0", Isolated.Run(typeof(J26_BossItemsTests), nameof(KeysFalse)));
         }
     }
 }

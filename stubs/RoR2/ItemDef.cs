@@ -76,7 +76,7 @@ namespace RoR2
 
         public ItemIndex itemIndex = ItemIndex.None;
         public ItemTierDef _itemTierDef;
-        public ItemTier deprecatedTier = ItemTier.NoTier;
+        public ItemTier deprecatedTier;
         public string nameToken;
         public string pickupToken;
         public string descriptionToken;
@@ -90,7 +90,9 @@ namespace RoR2
         public ItemTier tier
         {
             get => _itemTierDef ? _itemTierDef.tier : deprecatedTier;
-            set { deprecatedTier = value; _itemTierDef = null; }
+            // The game looks the tier up in the item tier catalog, which the stand-in never fills (as in the
+            // game during Awake): no tier def is found, and the getter falls back to deprecatedTier.
+            set { _itemTierDef = null; }
         }
 
         public bool ContainsTag(ItemTag tag) => tags != null && Array.IndexOf(tags, tag) >= 0;

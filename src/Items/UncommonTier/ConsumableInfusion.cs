@@ -37,7 +37,7 @@ namespace RainstormRefinery.Items.UncommonTier
             consumedInfusionDef.pickupToken = "ITEM_INFUSIONCONSUMED_PICKUP";
             consumedInfusionDef.descriptionToken = "ITEM_INFUSIONCONSUMED_DESC";
             consumedInfusionDef.loreToken = "";
-            consumedInfusionDef.tier = ItemTier.NoTier;
+            consumedInfusionDef.deprecatedTier = ItemTier.NoTier;
             consumedInfusionDef.canRemove = false;
             consumedInfusionDef.pickupIconSprite = infusion.pickupIconSprite;
             consumedInfusionDef.tags = new ItemTag[] { ItemTag.CannotSteal, ItemTag.CannotDuplicate };
