@@ -27,13 +27,13 @@ namespace RainstormRefinery.Tests
             Start.Run(new[] { "com.Moffein.Heretic" }, new[] { $"Items/Items - Lunar|Elegy of Extinction - Force Unlock={forceUnlocks}",
                 $"Survivors/Survivors - Heretic|Heretic Alt Skills - Force Unlock={forceUnlocks}" });
             var vault = GetAssetPaths.Load<SkillFamily>(AssetLibrary.SkillFamily.HereticUtilityFamily).variants.Last();
-            return string.Join(",", GetAssetPaths.Load<EquipmentDef>(AssetLibrary.EquipmentDef.LunarPortalOnUse).unlockableDef == ChallengesRefined.elegyUnlock,
+            return string.Join(",", GetAssetPaths.Load<EquipmentDef>(AssetLibrary.EquipmentDef.LunarPortalOnUse).unlockableDef?.cachedName ?? "none",
                 vault.skillDef.skillName, vault.unlockableDef?.cachedName ?? "none", ContentAddition.UnlockableDefs.Count);
         }
 
         [Theory]
-        [InlineData(false, "True,HereticAltUtilitySkill,RainstormRefinery.Skills.Heretic.UmbralVault,2")]
-        [InlineData(true, "False,HereticAltUtilitySkill,none,1")]
+        [InlineData(false, "RainstormRefinery.Equipment.ElegyOfExtinction,HereticAltUtilitySkill,RainstormRefinery.Skills.Heretic.UmbralVault,2")]
+        [InlineData(true, "none,HereticAltUtilitySkill,none,0")]
         public void UmbralVaultAndElegy_AreLocked_UnlessForceUnlocked(bool forceUnlocks, string expected)
         {
             Assert.Equal(expected, Isolated.Run(typeof(ChallengesTests), nameof(WithHeretic), forceUnlocks));

@@ -1,4 +1,5 @@
 using R2API;
+using RainstormRefinery.Items.LunarTier;
 using RainstormRefinery.Survivors.Heretic;
 using RainstormRefinery.Utils;
 using RoR2;
@@ -24,7 +25,10 @@ namespace RainstormRefinery.Challenges
         {
             if (!RainstormRefinery.addNewContent) return;
 
-            elegyUnlock = CreateUnlockable(ElegyAchievement.unlockableIdentifier, "EQUIPMENT_TEMPITEMCONVERSION_NAME", "texTempItemPause.png");
+            if (!ElegyOfExtinction.forceUnlock)
+            {
+                elegyUnlock = CreateUnlockable(ElegyAchievement.unlockableIdentifier, "EQUIPMENT_TEMPITEMCONVERSION_NAME", "texTempItemPause.png");
+            }
             if (!HereticRefined.forceAltSkillsUnlock)
             {
                 hereticAltUtilityUnlock = CreateUnlockable(HereticAltUtilityAchievement.unlockableIdentifier, "HERETIC_UTILITY_ALT_NAME", "texHereticAltUtilityIcon.png");
