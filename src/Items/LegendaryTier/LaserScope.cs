@@ -190,6 +190,10 @@ namespace RainstormRefinery.Items.LegendaryTier
                 accumulatedTime = 0;
                 // For example, 3 stacks at 0.3 seconds give a duration of 0.9 seconds.
                 duration = totalStrikes * secondsPerStrike;
+                if (!target)
+                {
+                    return;
+                }
                 // Each strike picks a random hurtbox of the victim's group, so hits spread over
                 // the body.
                 if (target.hurtBoxGroup)
