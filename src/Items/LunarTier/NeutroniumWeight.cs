@@ -196,7 +196,7 @@ namespace RainstormRefinery.Items.LunarTier
                     if (target == null || !target.healthComponent.alive)
                     {
                         ReturnToOwner(target != null);
-                        return false;
+                        return inTransitTime <= 0;
                     }
 
                     timeLeft -= Time.fixedDeltaTime;
