@@ -49,26 +49,26 @@ namespace RainstormRefinery.Items.UncommonTier
 
         private void RecalculateStatsAPI_GetStatCoefficients(CharacterBody sender, RecalculateStatsAPI.StatHookEventArgs args)
         {
-            // Runs on every stat recalculation, so each slot's extra max stock always equals its
-            // current overstock stack count. At zero stacks the slot adds nothing.
+            // Runs on every stat recalculation, so the extra max stock added here to each slot always
+            // equals its current overstock stack count. At zero stacks the slot adds nothing.
             if (sender.skillLocator)
             {
                 SkillLocator skills = sender.skillLocator;
                 if (skills.primaryBonusStockSkill)
                 {
-                    args.primarySkill.bonusStockAdd = sender.GetBuffCount(skillOverstockPrimary);
+                    args.primarySkill.bonusStockAdd += sender.GetBuffCount(skillOverstockPrimary);
                 }
                 if (skills.secondaryBonusStockSkill)
                 {
-                    args.secondarySkill.bonusStockAdd = sender.GetBuffCount(skillOverstockSecondary);
+                    args.secondarySkill.bonusStockAdd += sender.GetBuffCount(skillOverstockSecondary);
                 }
                 if (skills.utilityBonusStockSkill)
                 {
-                    args.utilitySkill.bonusStockAdd = sender.GetBuffCount(skillOverstockUtility);
+                    args.utilitySkill.bonusStockAdd += sender.GetBuffCount(skillOverstockUtility);
                 }
                 if (skills.specialBonusStockSkill)
                 {
-                    args.specialSkill.bonusStockAdd = sender.GetBuffCount(skillOverstockSpecial);
+                    args.specialSkill.bonusStockAdd += sender.GetBuffCount(skillOverstockSpecial);
                 }
             }
         }
