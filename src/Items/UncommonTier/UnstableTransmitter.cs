@@ -82,7 +82,7 @@ namespace RainstormRefinery.Items.UncommonTier
             // Discards the barrier amount vanilla computed and passes a value from the delegate,
             // using local 1 as the body.
             cursor.Emit(OpCodes.Pop);
-            cursor.Emit(OpCodes.Ldarg, 2);
+            cursor.Emit(OpCodes.Ldarg, 1);
             cursor.Emit(OpCodes.Ldloc, 1);
             cursor.EmitDelegate<Func<int, CharacterBody, float>>((itemCount, body) =>
             {
