@@ -97,8 +97,10 @@ namespace RainstormRefinery.Monsters.Mobs.Solus
                     if (base.TryGetComponent(out KillerChainDeathServer other))
                     {
                         TeamIndex killerTeam = default;
-                        other.TryGetKillerTeam(ref killerTeam);
-                        blastAttack.teamIndex = killerTeam;
+                        if (other.TryGetKillerTeam(ref killerTeam))
+                        {
+                            blastAttack.teamIndex = killerTeam;
+                        }
                         if (blastAttack.teamIndex == TeamIndex.Player)
                         {
                             blastAttack.falloffModel = BlastAttack.FalloffModel.Exponential;
