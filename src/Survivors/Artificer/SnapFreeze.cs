@@ -76,7 +76,7 @@ namespace RainstormRefinery.Survivors.Artificer
                 List<ProjectileController> instList = InstanceTracker.GetInstancesList<ProjectileController>();
                 List<ProjectileController> destroyList = new List<ProjectileController>();
 
-                Collider[] overlaps = Physics.OverlapBox(collider.transform.position, collider.size, collider.transform.rotation, 
+                Collider[] overlaps = Physics.OverlapBox(collider.transform.position, collider.size * 0.5f, collider.transform.rotation, 
                     LayerIndex.projectile.mask);
                 foreach (Collider c in overlaps)
                 {
