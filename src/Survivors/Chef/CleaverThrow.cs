@@ -41,7 +41,7 @@ namespace RainstormRefinery.Survivors.Chef {
         /// </summary>
         private Vector3 CleaverProjectile_CalculatePullDirection(On.RoR2.Projectile.CleaverProjectile.orig_CalculatePullDirection orig, CleaverProjectile self) {
             var res = orig(self);
-            if(self.projectileController != null) {
+            if(self.projectileController != null && self.projectileController.owner != null) {
                 Vector3 directionToOwner = self.projectileController.owner.transform.position - self.transform.position;
                 float distanceToOwner = directionToOwner.magnitude;
                 // Example: a travelSpeed of 100 halves the pull within 5 units of the owner.
