@@ -34,16 +34,16 @@ namespace RainstormRefinery.Survivors.Engineer {
 
         void TurretDamage() {
             CharacterBody turretBody = GetAssetPaths.Load<GameObject>(AssetLibrary.GameObject.EngiTurretBody).GetComponent<CharacterBody>();
-            turretBody.damage = 10f;
-            // levelDamage is 20% of the value written to damage just above: 10 gives 2 per level.
-            turretBody.levelDamage = turretBody.damage * 0.2f;
+            turretBody.baseDamage = 10f;
+            // levelDamage is 20% of the value written to baseDamage just above: 10 gives 2 per level.
+            turretBody.levelDamage = turretBody.baseDamage * 0.2f;
 
             // Each gauss shot deals 1× body damage.
             SetAddressableEntityStateField("RoR2/Base/Engi/EntityStates.EngiTurret.EngiTurretWeapon.FireGauss.asset", "damageCoefficient", "1");
 
             CharacterBody walkerBody = GetAssetPaths.Load<GameObject>(AssetLibrary.GameObject.EngiWalkerTurretBody).GetComponent<CharacterBody>();
-            walkerBody.damage = 10f;
-            walkerBody.levelDamage = walkerBody.damage * 0.2f;
+            walkerBody.baseDamage = 10f;
+            walkerBody.levelDamage = walkerBody.baseDamage * 0.2f;
 
             // The walker's beam deals 2.75× body damage.
             SetAddressableEntityStateField("RoR2/Base/Engi/EntityStates.EngiTurret.EngiTurretWeapon.FireBeam.asset", "damageCoefficient", "2.75");
