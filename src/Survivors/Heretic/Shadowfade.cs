@@ -68,6 +68,7 @@ namespace RainstormRefinery.Survivors.Heretic
             {
                 "HERETIC_UTILITY_LUNAR_UPGRADE_DESCRIPTION"
             };
+            R2API.ContentAddition.AddSkillDef(newShadowfadeSkill);
 
 
 
