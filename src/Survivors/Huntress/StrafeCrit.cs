@@ -27,13 +27,16 @@ namespace RainstormRefinery.Survivors.Huntress
                 {
                     if (self.isCrit)
                     {
-                        // Requires the attacker to have a SkillLocator with secondary, utility and
-                        // special slots set.
-                        SkillLocator skillLocator = self.attacker.GetComponent<SkillLocator>();
-                        // Each slot advances its recharge by critCooldownReduction, 1 s per crit.
-                        skillLocator.secondary.RunRecharge(critCooldownReduction);
-                        skillLocator.utility.RunRecharge(critCooldownReduction);
-                        skillLocator.special.RunRecharge(critCooldownReduction);
+                        // Only runs when the attacker still exists and has a SkillLocator with
+                        // secondary, utility and special slots set.
+                        SkillLocator skillLocator = self.attacker ? self.attacker.GetComponent<SkillLocator>() : null;
+                        if (skillLocator)
+                        {
+                            // Each slot advances its recharge by critCooldownReduction, 1 s per crit.
+                            skillLocator.secondary.RunRecharge(critCooldownReduction);
+                            skillLocator.utility.RunRecharge(critCooldownReduction);
+                            skillLocator.special.RunRecharge(critCooldownReduction);
+                        }
                     }
                 }
             }
