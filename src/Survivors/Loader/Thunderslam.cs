@@ -33,7 +33,7 @@ namespace RainstormRefinery.Survivors.Loader
             timeInAir += num;
             // Landing cannot trigger before minimumDuration; detonateNextFrame forces the blast
             // without ground contact.
-            if (fixedAge >= minimumDuration && (detonateNextFrame || characterMotor.Motor.GroundingStatus.IsStableOnGround))
+            if (isAuthority && fixedAge >= minimumDuration && (detonateNextFrame || characterMotor.Motor.GroundingStatus.IsStableOnGround))
             {
                 BlastAttack.Result result = DetonateAuthority();
                 if (healthComponent)
