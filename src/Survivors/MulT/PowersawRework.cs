@@ -261,7 +261,7 @@ namespace RainstormRefinery.Survivors.MulT
             public override void FixedUpdate()
             {
                 base.FixedUpdate();
-                if (base.fixedAge >= BuzzsawEndlag.baseDuration && base.isAuthority)
+                if (base.fixedAge >= this.duration && base.isAuthority)
                 {
                     this.outer.SetNextStateToMain();
                 }
