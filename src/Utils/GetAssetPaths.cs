@@ -18,7 +18,7 @@ namespace RainstormRefinery.Utils
 
         public static T LoadComponent<T>(this string path) where T : Component
         {
-            return Addressables.LoadAssetAsync<T>(path).WaitForCompletion().GetComponent<T>();
+            return Addressables.LoadAssetAsync<GameObject>(path).WaitForCompletion().GetComponent<T>();
         }
     }
 } 
