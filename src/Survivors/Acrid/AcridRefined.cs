@@ -16,9 +16,9 @@ namespace RainstormRefinery.Survivors.Acrid
             new FrenziedLeap();
 
             CharacterBody acridBody = GetAssetPaths.Load<GameObject>(AssetLibrary.GameObject.CrocoBody).GetComponent<CharacterBody>();
-            acridBody.damage = 12f;
-            // Must follow the damage assignment: 12 × 0.2 gives 2.4 damage per level.
-            acridBody.levelDamage = acridBody.damage * 0.2f;
+            acridBody.baseDamage = 12f;
+            // Must follow the baseDamage assignment: 12 × 0.2 gives 2.4 damage per level.
+            acridBody.levelDamage = acridBody.baseDamage * 0.2f;
         }
     }
 }
