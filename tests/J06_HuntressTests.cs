@@ -14,14 +14,14 @@ namespace RainstormRefinery.Tests
     public class J06_HuntressTests
     {
         // Calls the OnArrival handler; returns the attacker's secondary/utility/special recharge run and orig calls.
-        static string Arrive(GenericDamageOrb orb, bool crit, bool liveTarget)
+        static string Arrive(GenericDamageOrb orb, bool crit, bool liveTarget, bool attacker = true)
         {
             var skills = new GameObject("Huntress").AddComponent<SkillLocator>();
             var hurtBox = new GameObject("Target").AddComponent<HurtBox>();
             if (liveTarget) hurtBox.healthComponent = TestKit.Body().healthComponent;
             orb.isCrit = crit;
             orb.target = hurtBox;
-            orb.attacker = skills.gameObject;
+            orb.attacker = attacker ? skills.gameObject : null;
             int origCalls = 0;
             var hook = (On.RoR2.Orbs.GenericDamageOrb.hook_OnArrival)Start.Handler(typeof(On.RoR2.Orbs.GenericDamageOrb), "OnArrival", "HuntressOrb_ReduceCooldownCrits");
             hook(o => origCalls++, orb);
@@ -36,14 +36,16 @@ namespace RainstormRefinery.Tests
                 GetAssetPaths.Load<SkillDef>(AssetLibrary.SkillDef.HuntressBodyMiniBlink).baseRechargeInterval));
         }
 
-        // Not a crit, not a HuntressArrowOrb, or a target without health: no cooldown cut, orig still runs.
+        // Not a crit, not a HuntressArrowOrb, a target without health, or a crit whose attacker is gone:
+        // no cooldown cut, orig still runs.
         [Theory]
-        [InlineData(true, false, true)]
-        [InlineData(false, true, true)]
-        [InlineData(true, true, false)]
-        public void ArrowOrb_OtherwiseCutsNothing(bool huntressOrb, bool crit, bool liveTarget)
+        [InlineData(true, false, true, true)]
+        [InlineData(false, true, true, true)]
+        [InlineData(true, true, false, true)]
+        [InlineData(true, true, true, false)]
+        public void ArrowOrb_OtherwiseCutsNothing(bool huntressOrb, bool crit, bool liveTarget, bool attacker)
         {
-            Assert.Equal("0,0,0,1", Arrive(huntressOrb ? new HuntressArrowOrb() : new GenericDamageOrb(), crit, liveTarget));
+            Assert.Equal("0,0,0,1", Arrive(huntressOrb ? new HuntressArrowOrb() : new GenericDamageOrb(), crit, liveTarget, attacker));
         }
 
         static string AutoaimHooks() => string.Join(",", ILHook.AllHooks.Where(h => h.Manipulator.Method.Name == "FixHuntressAutoaimDependency").Select(h => h.Method.Name + ":" + h.IsApplied));

@@ -25,13 +25,17 @@ namespace RainstormRefinery.Tests
 
         static int Controllers(string key) => GetAssetPaths.Load<GameObject>(key).GetComponents<BubbleShield.BubbleShieldControllerComponent>().Length;
 
-        // At 5 stacks the bubble buff is capped (shortest stack refreshed, orig skipped); both domes carry the controller.
+        static CharacterBody Turret(string key) => GetAssetPaths.Load<GameObject>(key).GetComponent<CharacterBody>();
+
+        // At 5 stacks the bubble buff is capped (shortest stack refreshed, orig skipped); both domes carry the controller;
+        // both turrets' base damage is 10.
         [Fact]
-        public void Engineer_BubbleBuffCapped_DomesControlled_TurretArmor()
+        public void Engineer_BubbleBuffCapped_DomesControlled_TurretArmorAndDamage()
         {
-            Assert.Equal("0|6,2,3,4,5|5|1,1|20", string.Join("|", Apply(BubbleShield.bubbleShieldBuff, 5),
+            Assert.Equal("0|6,2,3,4,5|5|1,1|20|10,10", string.Join("|", Apply(BubbleShield.bubbleShieldBuff, 5),
                 Controllers(AssetLibrary.GameObject.EngiBubbleShield) + "," + Controllers(AssetLibrary.GameObject.DrifterBubbleShield),
-                GetAssetPaths.Load<GameObject>(AssetLibrary.GameObject.EngiTurretBody).GetComponent<CharacterBody>().baseArmor));
+                Turret(AssetLibrary.GameObject.EngiTurretBody).baseArmor,
+                Turret(AssetLibrary.GameObject.EngiTurretBody).baseDamage + "," + Turret(AssetLibrary.GameObject.EngiWalkerTurretBody).baseDamage));
         }
 
         // Below the cap, or another buff at 5 stacks: orig runs unchanged.

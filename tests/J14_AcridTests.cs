@@ -49,6 +49,14 @@ namespace RainstormRefinery.Tests
             Assert.Equal(expected, passed);
         }
 
+        // Acrid's base damage is 12, and 2.4 per level.
+        [Fact]
+        public void AcridBody_BaseDamage()
+        {
+            CharacterBody acrid = GetAssetPaths.Load<GameObject>(AssetLibrary.GameObject.CrocoBody).GetComponent<CharacterBody>();
+            Assert.Equal("12,2.4", $"{acrid.baseDamage},{acrid.levelDamage}");
+        }
+
         [Fact]
         public void BlightAdded_RaisesEveryBlightTimer()
         {

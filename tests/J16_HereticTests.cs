@@ -24,7 +24,7 @@ namespace RainstormRefinery.Tests
         }
 
         [Fact]
-        public void HereticRefined_SkipsItemSkillReplacement_FallImmuneWhileIntangible_AndRebuildsTheAI()
+        public void HereticRefined_SkipsItemSkillReplacement_FallImmuneWhileIntangible_RebuildsTheAI_AndAddsShadowfade()
         {
             bool skipped;
             HereticRegen.HereticBodyIndex = (BodyIndex)7;
@@ -33,7 +33,8 @@ namespace RainstormRefinery.Tests
             intangible.AddBuff(Shadowfade.intangible.Indexed());
             var fall = (On.RoR2.GlobalEventManager.hook_IsImmuneToFallDamage)Start.Handler(typeof(On.RoR2.GlobalEventManager), "IsImmuneToFallDamage", "ShadowfadeFallImmune");
             string[] drivers = GetAssetPaths.Load<GameObject>(AssetLibrary.GameObject.HereticMonsterMaster).GetComponents<AISkillDriver>().Select(d => d.customName).ToArray();
-            Assert.Equal("True,True,8,ShadowfadeFlee,Chase", string.Join(",", skipped, fall((s, b) => false, null, intangible), drivers.Length, drivers[0], drivers[^1]));
+            Assert.Equal("True,True,8,ShadowfadeFlee,Chase,True", string.Join(",", skipped, fall((s, b) => false, null, intangible), drivers.Length, drivers[0], drivers[^1],
+                R2API.ContentAddition.SkillDefs.Contains(Shadowfade.newShadowfadeSkill)));
         }
 
         [Theory]

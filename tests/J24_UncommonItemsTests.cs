@@ -32,6 +32,17 @@ namespace RainstormRefinery.Tests
             Assert.Equal("2,210,15,0", string.Join(",", overstock, ShieldBoosterDamage(), SpurRadius(50), SpurRadius(39)));
         }
 
+        // Bonus stock that another handler gave the slot first stays: 1 from it and 2 overstock give 3.
+        [Fact]
+        public void BandolierOverstock_AddsToOtherBonusStock()
+        {
+            var args = new RecalculateStatsAPI.StatHookEventArgs();
+            args.secondarySkill.bonusStockAdd = 1;
+            ((RecalculateStatsAPI.StatHookEventHandler)TestKit.Hook(typeof(RecalculateStatsAPI), "GetStatCoefficients", typeof(Bandolier)))(
+                TestKit.Buffed(Bandolier.skillOverstockSecondary, 2), args);
+            Assert.Equal(3, args.secondarySkill.bonusStockAdd);
+        }
+
         // Set before the tier catalog exists, the consumed def keeps its tier through deprecatedTier.
         [Fact]
         public void ConsumedInfusion_HasNoTier()

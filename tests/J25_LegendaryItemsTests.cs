@@ -31,6 +31,16 @@ namespace RainstormRefinery.Tests
                 IcicleWardBuff() == GetAssetPaths.Load<BuffDef>(AssetLibrary.BuffDef.bdFrost)));
         }
 
+        // A skill crit whose damage recorded no hurtbox: the follow-up orb begins without a target and
+        // still lasts one strike interval per stack.
+        [Fact]
+        public void MultiCritOrb_WithoutTarget_Begins()
+        {
+            var orb = new LaserScope.MultiCritOrb { totalStrikes = 3 };
+            orb.Begin();
+            Assert.Equal(0.9f, orb.duration, 4);
+        }
+
         [Theory]
         [InlineData(0, 2f)]   // no Bottled Chaos: orig's scale as is
         [InlineData(3, 1.5f)] // more stacks don't lower it further

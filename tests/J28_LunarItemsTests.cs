@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using R2API;
 using RainstormRefinery.Items.LunarTier;
 using RainstormRefinery.Utils;
@@ -47,6 +48,30 @@ namespace RainstormRefinery.Tests
                 (b, t) => origCalled = true, TestKit.Body(), new GameObject("Target"));
             Assert.Equal("True,True,False", string.Join(",", NeutroniumWeight.NeutroniumWeightBehavior.itemReworkEnabled,
                 ContentAddition.Effects.Contains(NeutroniumWeight.NeutroniumOrbEffect) && NeutroniumWeight.NeutroniumOrbEffect.name == "NeutroniumOrbEffect", origCalled));
+        }
+
+        static void Call(object behaviour, string message, params object[] args) =>
+            behaviour.GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Invoke(behaviour, args);
+
+        // One weight's debuff flies to a hit enemy (0.5 s); once that enemy's body is destroyed, it comes back to
+        // the owner: "owner,enemy before the destroy / owner after".
+        [Fact]
+        public void NeutroniumWeight_DebuffOnADestroyedEnemy_ReturnsToItsOwner()
+        {
+            BuffDef debuff = TestKit.Indexed(DLC3Content.Buffs.TransferDebuffOnHit);
+            CharacterBody owner = TestKit.Body();
+            var weight = owner.gameObject.AddComponent<NeutroniumWeight.NeutroniumWeightBehavior>();
+            weight.stack = 1;
+            Call(weight, "Awake");
+            Call(weight, "FixedUpdate");
+            CharacterBody enemy = TestKit.Body();
+            Call(weight, "TransferDebuffOnHitAction", new DamageReport { victim = enemy.gameObject.AddComponent<HealthComponent>(), victimBody = enemy,
+                attackerBody = owner, damageInfo = new DamageInfo { damageType = DamageSource.Primary } });
+            for (int i = 0; i < 30; i++) Call(weight, "FixedUpdate");
+            string before = $"{owner.GetBuffCount(debuff)},{enemy.GetBuffCount(debuff)}";
+            Object.Destroy(enemy.gameObject);
+            Call(weight, "FixedUpdate");
+            Assert.Equal("0,1 / 1", before + " / " + owner.GetBuffCount(debuff));
         }
 
         public static string KeysFalse()
