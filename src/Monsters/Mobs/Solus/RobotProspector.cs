@@ -21,7 +21,7 @@ namespace RainstormRefinery.Monsters.Mobs.Solus
             worker.baseRegen = 0f;
             worker.levelRegen = 0f;
 
-            ((SpawnCard)GetAssetPaths.Load<CharacterSpawnCard>(AssetLibrary.CharacterSpawnCard.cscWorkerUnit)).directorCreditCost = 15;
+            GetAssetPaths.Load<CharacterSpawnCard>(AssetLibrary.CharacterSpawnCard.cscWorkerUnit).directorCreditCost = 15;
         }
     }
 }
