@@ -13,7 +13,7 @@ namespace RainstormRefinery.Monsters.Mobs.Solus
     {
         public RobotTransporter()
         {
-            ((SpawnCard)GetAssetPaths.Load<CharacterSpawnCard>(AssetLibrary.CharacterSpawnCard.cscIronHauler)).directorCreditCost = 150;
+            GetAssetPaths.Load<CharacterSpawnCard>(AssetLibrary.CharacterSpawnCard.cscIronHauler).directorCreditCost = 150;
 
             // Sets the ShootProjectileSkillDef recharge to 9 seconds.
             GetAssetPaths.Load<SkillDef>(AssetLibrary.SkillDef.ShootProjectileSkillDef).baseRechargeInterval = 9;
