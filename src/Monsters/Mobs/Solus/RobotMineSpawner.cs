@@ -16,7 +16,7 @@ namespace RainstormRefinery.Monsters.Mobs.Solus
             // Teleport destinations are sought between 30 and 50 units away.
             SneedUtils.SetAddressableEntityStateField("RoR2/DLC3/MinePod/EntityStates.MinePod.Teleport.asset", "nodeSearchRadiusMin", "30");
             SneedUtils.SetAddressableEntityStateField("RoR2/DLC3/MinePod/EntityStates.MinePod.Teleport.asset", "nodeSearchRadiusMax", "50");
-            ((SpawnCard)GetAssetPaths.Load<CharacterSpawnCard>(AssetLibrary.CharacterSpawnCard.cscMinePod)).directorCreditCost = 28;
+            GetAssetPaths.Load<CharacterSpawnCard>(AssetLibrary.CharacterSpawnCard.cscMinePod).directorCreditCost = 28;
 
 
             // If registration fails, the credit cost and teleport edits above still apply, but the
