@@ -55,7 +55,7 @@ namespace RainstormRefinery.Monsters.Mobs.Solus
             public static string preparationVFXBone = "Center";
             public static readonly EntityStateGameObject blastEffectPrefab = new EntityStateGameObject("1c5b5a113af661d4985118d8b2c98599");
             public static EntityStateGameObject blastEffectPrefabPlayer = new EntityStateGameObject("2437dd53527b73f44a390c0e32257e5d");
-            private bool deaded;
+            private bool hasDetonated;
             public override void OnEnter()
             {
                 base.OnEnter();
@@ -64,9 +64,9 @@ namespace RainstormRefinery.Monsters.Mobs.Solus
             public override void FixedUpdate()
             {
                 base.FixedUpdate();
-                if (!deaded && baseDuration <= base.fixedAge)
+                if (!hasDetonated && baseDuration <= base.fixedAge)
                 {
-                    deaded = true;
+                    hasDetonated = true;
                     Detonate();
                 }
             }
