@@ -94,10 +94,10 @@ namespace RainstormRefinery.Monsters.Mobs.Solus
                     // When a KillerChainDeathServer is present, the blast takes the killer's team,
                     // so a mine killed by players hits enemies. Player-team blasts use the player
                     // effect.
-                    if (base.TryGetComponent(out KillerChainDeathServer other))
+                    if (base.TryGetComponent(out KillerChainDeathServer killerChain))
                     {
                         TeamIndex killerTeam = default;
-                        if (other.TryGetKillerTeam(ref killerTeam))
+                        if (killerChain.TryGetKillerTeam(ref killerTeam))
                         {
                             blastAttack.teamIndex = killerTeam;
                         }
