@@ -19,10 +19,10 @@ namespace RainstormRefinery.Monsters.Mobs
 			// Lower cost means the director can afford more of these per credit.
 			child.directorCreditCost = 25;
 
-			ProjectileImpactExplosion bigFuckOuch = GetAssetPaths.Load<GameObject>(AssetLibrary.GameObject.ChildTrackingSparkBall).GetComponent<ProjectileImpactExplosion>();
+			ProjectileImpactExplosion sparkBallExplosion = GetAssetPaths.Load<GameObject>(AssetLibrary.GameObject.ChildTrackingSparkBall).GetComponent<ProjectileImpactExplosion>();
 			// Sigmoid falloff lowers blast damage toward the edge of the radius, so the raised
 			// coefficient below mostly hits near the centre.
-			bigFuckOuch.falloffModel = BlastAttack.FalloffModel.Sigmoid;
+			sparkBallExplosion.falloffModel = BlastAttack.FalloffModel.Sigmoid;
 			SneedUtils.SetAddressableEntityStateField(
 				"RoR2/DLC2/Child/EntityStates.ChildMonster.FireTrackingSparkBall.asset",
 				"bombDamageCoefficient",
