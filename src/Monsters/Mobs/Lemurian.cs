@@ -39,9 +39,9 @@ namespace RainstormRefinery.Monsters.Mobs
         {
             // hasBit is captured before orig, so a change shows the bite landed during this tick.
             // The push is therefore applied once per bite.
-            bool tmp = self.hasBit;
+            bool hadBit = self.hasBit;
             orig(self);
-            if(self.isAuthority && tmp != self.hasBit && self.characterDirection)
+            if(self.isAuthority && hadBit != self.hasBit && self.characterDirection)
 			{
                 if (self.healthComponent)
                 {
