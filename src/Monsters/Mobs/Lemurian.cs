@@ -8,26 +8,26 @@ namespace RainstormRefinery.Monsters.Mobs
     {
         public Lemurian()
         {
-            CharacterBody body1 = GetAssetPaths.Load<GameObject>(AssetLibrary.GameObject.LemurianBody).GetComponent<CharacterBody>();
+            CharacterBody lemurianBody = GetAssetPaths.Load<GameObject>(AssetLibrary.GameObject.LemurianBody).GetComponent<CharacterBody>();
             // Only the first hitbox group is checked. If it is not named "Bite", this body's
             // hitbox is not resized.
-            HitBoxGroup hitbox1 = body1.GetComponentInChildren<HitBoxGroup>();
+            HitBoxGroup lemurianHitbox = lemurianBody.GetComponentInChildren<HitBoxGroup>();
 
             //Shorten without lowering height too much 
-            if (hitbox1.groupName == "Bite")
+            if (lemurianHitbox.groupName == "Bite")
             {
-                Transform t = hitbox1.hitBoxes[0].transform;
+                Transform t = lemurianHitbox.hitBoxes[0].transform;
                 t.localScale = new Vector3(8, 11.5f, 5);
                 t.localPosition = new Vector3(0, 5, 1);
             }
 
-            CharacterBody body2 = GetAssetPaths.Load<GameObject>(AssetLibrary.GameObject.DevotedLemurianBody).GetComponent<CharacterBody>();
-            HitBoxGroup hitbox2 = body2.GetComponentInChildren<HitBoxGroup>();
+            CharacterBody devotedLemurianBody = GetAssetPaths.Load<GameObject>(AssetLibrary.GameObject.DevotedLemurianBody).GetComponent<CharacterBody>();
+            HitBoxGroup devotedLemurianHitbox = devotedLemurianBody.GetComponentInChildren<HitBoxGroup>();
 
             //Shorten without lowering height too much 
-            if (hitbox2.groupName == "Bite")
+            if (devotedLemurianHitbox.groupName == "Bite")
             {
-                Transform t = hitbox2.hitBoxes[0].transform;
+                Transform t = devotedLemurianHitbox.hitBoxes[0].transform;
                 t.localScale = new Vector3(8, 11.5f, 5);
                 t.localPosition = new Vector3(0, 5, 1);
             }
