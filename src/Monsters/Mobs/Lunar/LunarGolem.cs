@@ -93,8 +93,8 @@ namespace RainstormRefinery.Monsters.Mobs.Lunar
         /// </summary>
         private void GetStatCoefficients(CharacterBody sender, RecalculateStatsAPI.StatHookEventArgs args)
         {
-            bool lunarShell = sender.HasBuff(RoR2Content.Buffs.LunarShell);
-            if (lunarShell)
+            bool hasLunarShell = sender.HasBuff(RoR2Content.Buffs.LunarShell);
+            if (hasLunarShell)
             {
                 args.armorAdd += 50;
             }
