@@ -333,8 +333,8 @@ namespace RainstormRefinery.Monsters.Mobs
             {
                 // The dot product turns negative once targetPos lies behind the dash direction,
                 // which means the point has been reached or passed.
-                bool facingTarget = Vector3.Dot(targetPos - transform.position, targetMoveDirt) < 0;
-                if (facingTarget)
+                bool passedTarget = Vector3.Dot(targetPos - transform.position, targetMoveDirt) < 0;
+                if (passedTarget)
                 {
                     state = PursuitState.Decelerate;
                     startDecelerateTimeStamp = fixedAge;
