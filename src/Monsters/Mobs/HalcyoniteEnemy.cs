@@ -217,20 +217,20 @@ namespace RainstormRefinery.Monsters.Mobs
                 ChildLocator childLocator = GetModelChildLocator();
                 if (whirlWindVortexVFXPrefab != null)
                 {
-                    Transform transform = childLocator.FindChild("WhirlWindPoint");
-                    if (transform)
+                    Transform vortexPoint = childLocator.FindChild("WhirlWindPoint");
+                    if (vortexPoint)
                     {
                         if (EffectManager.ShouldUsePooledEffect(whirlWindVortexVFXPrefab))
                         {
                             // Pooled effects are reparented explicitly.
                             // ReturnToPoolOrDestroyInstance in OnExit undoes either path.
-                            whirlwindVortexInstance_efh = EffectManager.GetAndActivatePooledEffect(whirlWindVortexVFXPrefab, transform.position, transform.rotation, transform);
+                            whirlwindVortexInstance_efh = EffectManager.GetAndActivatePooledEffect(whirlWindVortexVFXPrefab, vortexPoint.position, vortexPoint.rotation, vortexPoint);
                             whirlwindVortexInstance = whirlwindVortexInstance_efh.gameObject;
-                            whirlwindVortexInstance.transform.SetParent(transform);
+                            whirlwindVortexInstance.transform.SetParent(vortexPoint);
                         }
                         else
                         {
-                            whirlwindVortexInstance = Object.Instantiate(whirlWindVortexVFXPrefab.gameObject, transform.position, transform.rotation, transform);
+                            whirlwindVortexInstance = Object.Instantiate(whirlWindVortexVFXPrefab.gameObject, vortexPoint.position, vortexPoint.rotation, vortexPoint);
                         }
                     }
                 }
