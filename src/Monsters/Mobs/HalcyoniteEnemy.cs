@@ -49,7 +49,7 @@ namespace RainstormRefinery.Monsters.Mobs
             bool ok = false;
             // If registration fails, the method returns before the skill and AI edits. The slash
             // fields and hitbox edits above have already been applied by then.
-            SerializableEntityStateType HalcyoniteWhirlwind = ContentAddition.AddEntityState<HalcyoniteWhirlwind>(out ok);
+            SerializableEntityStateType whirlwindState = ContentAddition.AddEntityState<HalcyoniteWhirlwind>(out ok);
             if (!ok)
             {
                 UnityEngine.Debug.LogError($"{GetType().FullName}: Custom Entity State failed to load");
@@ -57,7 +57,7 @@ namespace RainstormRefinery.Monsters.Mobs
             }
 
             // The rush skill now starts the custom HalcyoniteWhirlwind state below.
-            GetAssetPaths.Load<RoR2.Skills.SkillDef>(AssetLibrary.SkillDef.HalcyoniteMonsterWhirlwindRush).activationState = HalcyoniteWhirlwind;
+            GetAssetPaths.Load<RoR2.Skills.SkillDef>(AssetLibrary.SkillDef.HalcyoniteMonsterWhirlwindRush).activationState = whirlwindState;
             GetAssetPaths.Load<RoR2.Skills.SkillDef>(AssetLibrary.SkillDef.HalcyoniteMonsterWhirlwindRush).isCooldownBlockedUntilManuallyReset = false;
             GetAssetPaths.Load<RoR2.Skills.SkillDef>(AssetLibrary.SkillDef.HalcyoniteMonsterTriLaser).beginSkillCooldownOnSkillEnd = true;
 
