@@ -41,13 +41,13 @@ namespace RainstormRefinery.Drones
                 Debug.LogError("RainstormRefinery.Drones.MissileDroneICBM: DefaultFireMissiles hook failed - Match 2");
                 return;
             }
-            int vector2 = -1;
+            int direction = -1;
             if (!c.TryGotoNext(x => x.MatchCallOrCallvirt<Quaternion>("AngleAxis")))
             {
                 Debug.LogError("RainstormRefinery.Drones.MissileDroneICBM: DefaultFireMissiles hook failed - Match 3");
                 return;
             }
-            if (!c.TryGotoNext(x => x.MatchStloc(out vector2)))
+            if (!c.TryGotoNext(x => x.MatchStloc(out direction)))
             {
                 Debug.LogError("RainstormRefinery.Drones.MissileDroneICBM: DefaultFireMissiles hook failed - Match 4");
                 return;
@@ -82,7 +82,7 @@ namespace RainstormRefinery.Drones
                 return;
             }
             c.Emit(OpCodes.Ldloc, aimRay);
-            c.Emit(OpCodes.Ldloc, vector2);
+            c.Emit(OpCodes.Ldloc, direction);
             c.Emit(OpCodes.Ldloc, damage);
             c.Emit(OpCodes.Ldloc, crit);
             c.EmitDelegate<System.Action<FireMissileBarrage, Ray, Vector3, float, bool>>((self, m, axis, missileDamage, isCrit) =>
@@ -125,13 +125,13 @@ namespace RainstormRefinery.Drones
                 Debug.LogError("RainstormRefinery.Drones.MissileDroneICBM: CommandFireMissiles hook failed - Match 4");
                 return;
             }
-            int vector4 = -1;
+            int direction = -1;
             if (!c.TryGotoNext(x => x.MatchCallOrCallvirt<Quaternion>("AngleAxis")))
             {
                 Debug.LogError("RainstormRefinery.Drones.MissileDroneICBM: CommandFireMissiles hook failed - Match 5");
                 return;
             }
-            if (!c.TryGotoNext(x => x.MatchStloc(out vector4)))
+            if (!c.TryGotoNext(x => x.MatchStloc(out direction)))
             {
                 Debug.LogError("RainstormRefinery.Drones.MissileDroneICBM: CommandFireMissiles hook failed - Match 6");
                 return;
@@ -158,7 +158,7 @@ namespace RainstormRefinery.Drones
             }
             c.Emit(OpCodes.Ldarg, 0);
             c.Emit(OpCodes.Ldloc, aimRay);
-            c.Emit(OpCodes.Ldloc, vector4);
+            c.Emit(OpCodes.Ldloc, direction);
             c.Emit(OpCodes.Ldloc, 0);
             c.Emit(OpCodes.Ldloc, damage);
             c.Emit(OpCodes.Ldloc, crit);
