@@ -85,12 +85,12 @@ namespace RainstormRefinery.Drones
             c.Emit(OpCodes.Ldloc, direction);
             c.Emit(OpCodes.Ldloc, damage);
             c.Emit(OpCodes.Ldloc, crit);
-            c.EmitDelegate<System.Action<FireMissileBarrage, Ray, Vector3, float, bool>>((self, m, axis, missileDamage, isCrit) =>
+            c.EmitDelegate<System.Action<FireMissileBarrage, Ray, Vector3, float, bool>>((self, ray, axis, missileDamage, isCrit) =>
             {
                 CharacterBody body = self.characterBody;
                 // A missing body or inventory counts as zero items.
                 int icbmCount = (body && body.inventory) ? body.inventory.GetItemCountEffective(RoR2.DLC1Content.Items.MoreMissile) : 0;
-                FireMissileProjectileOverhaul(icbmCount, FireMissileBarrage.projectilePrefab, m, axis, self.gameObject, missileDamage, 0f, isCrit, DamageColorIndex.Default, null, DamageTypeCombo.GenericPrimary);
+                FireMissileProjectileOverhaul(icbmCount, FireMissileBarrage.projectilePrefab, ray, axis, self.gameObject, missileDamage, 0f, isCrit, DamageColorIndex.Default, null, DamageTypeCombo.GenericPrimary);
             });
             // Returning here skips the original projectile firing.
             c.Emit(OpCodes.Ret);
@@ -162,10 +162,10 @@ namespace RainstormRefinery.Drones
             c.Emit(OpCodes.Ldloc, 0);
             c.Emit(OpCodes.Ldloc, damage);
             c.Emit(OpCodes.Ldloc, crit);
-            c.EmitDelegate<System.Action<Inventory, CommandFireMissiles, Ray, Vector3, GameObject, float, bool>>((icbmInventory, self, m, axis, target, missileDamage, isCrit) =>
+            c.EmitDelegate<System.Action<Inventory, CommandFireMissiles, Ray, Vector3, GameObject, float, bool>>((icbmInventory, self, ray, axis, target, missileDamage, isCrit) =>
             {
                 int icbmCount = icbmInventory ? icbmInventory.GetItemCountEffective(RoR2.DLC1Content.Items.MoreMissile) : 0;
-                FireMissileProjectileOverhaul(icbmCount, EntityStates.Drone.Command.CommandFireMissiles.projectilePrefab, m, axis, self.gameObject, missileDamage, 0f, isCrit, DamageColorIndex.Item, target, DamageTypeCombo.GenericPrimary);
+                FireMissileProjectileOverhaul(icbmCount, EntityStates.Drone.Command.CommandFireMissiles.projectilePrefab, ray, axis, self.gameObject, missileDamage, 0f, isCrit, DamageColorIndex.Item, target, DamageTypeCombo.GenericPrimary);
             });
             c.Emit(OpCodes.Ret);
             // This is unreachable, but it re-pushes local 1 in place of the load the delegate
