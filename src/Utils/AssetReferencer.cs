@@ -33,7 +33,7 @@ namespace RainstormRefinery.Utils
             output += "namespace RainstormRefinery.Utils.AssetLibrary {\n";
             List<string> nameCheck = new List<string>();
             var newBuild = new Dictionary<string, string>();
-            var pathNames = new List<string>();
+            var classBlocks = new List<string>();
 
             foreach (var r in Addressables.ResourceLocators)
             {
@@ -57,33 +57,33 @@ namespace RainstormRefinery.Utils
                             // The member name is the last path segment without its extension. For
                             // example, "RoR2/Base/Commando/CommandoBody.prefab" becomes
                             // "CommandoBody", and "a.b.mat" joins to "ab".
-                            var backwardsPath = k.ToString().Split('/')[k.ToString().Split('/').Length - 1];
-                            var keySplit = backwardsPath.Split('.');
-                            var moddingPath = "";
+                            var fileName = k.ToString().Split('/')[k.ToString().Split('/').Length - 1];
+                            var keySplit = fileName.Split('.');
+                            var memberName = "";
                             for (var i = 0; i < (keySplit.Length - 1); i++)
                             {
-                                moddingPath += keySplit[i];
+                                memberName += keySplit[i];
                             }
-                            moddingPath.Replace(".", "");
-                            moddingPath = System.Text.RegularExpressions.Regex.Replace(moddingPath, @"[^a-zA-Z0-9]", "");
-                            moddingPath = moddingPath.Replace(" ", "");
+                            memberName.Replace(".", "");
+                            memberName = System.Text.RegularExpressions.Regex.Replace(memberName, @"[^a-zA-Z0-9]", "");
+                            memberName = memberName.Replace(" ", "");
                             // Names of three characters or fewer are skipped.
-                            if (moddingPath.Length <= 3)
+                            if (memberName.Length <= 3)
                             {
                                 continue;
                             }
                             // 48 to 57 are the ASCII digits, and a C# identifier cannot begin with
                             // a digit.
-                            if ((int)moddingPath[0] >= 48 && (int)moddingPath[0] <= 57)
+                            if ((int)memberName[0] >= 48 && (int)memberName[0] <= 57)
                             {
                                 continue;
                             }
                             // A repeated member name gets a random suffix from 0 to 36.
-                            if (nameCheck.Contains(moddingPath))
+                            if (nameCheck.Contains(memberName))
                             {
-                                moddingPath += UnityEngine.Random.Range(0, 37);
+                                memberName += UnityEngine.Random.Range(0, 37);
                             }
-                            nameCheck.Add(moddingPath);
+                            nameCheck.Add(memberName);
                             // Each asset is loaded synchronously only to learn its runtime type.
                             // The short type name, such as GameObject, becomes the class it is
                             // grouped under.
@@ -94,7 +94,7 @@ namespace RainstormRefinery.Utils
 
                             // The key is the finished source line and the value is the type name
                             // used for grouping.
-                            newBuild.Add("            public static string " + moddingPath + " = \"" + k.ToString() + "\";\n", type);
+                            newBuild.Add("            public static string " + memberName + " = \"" + k.ToString() + "\";\n", type);
                         }
                         catch { }
                     }
@@ -117,16 +117,16 @@ namespace RainstormRefinery.Utils
                 {
                     // Each finished class is stored when the next one is opened, so the first
                     // value added is the empty initial string.
-                    pathNames.Add(cumulativWrite);
+                    classBlocks.Add(cumulativWrite);
                     currentType = workList[0].Value;
                     cumulativWrite = "";
                     cumulativWrite += ("  public static class " + currentType + " {\n");
                 }
                 try
                 {
-                    var iter = workList.First(x => x.Value == currentType);
-                    cumulativWrite += iter.Key;
-                    workList.Remove(iter);
+                    var entry = workList.First(x => x.Value == currentType);
+                    cumulativWrite += entry.Key;
+                    workList.Remove(entry);
                 }
                 catch
                 {
@@ -137,11 +137,11 @@ namespace RainstormRefinery.Utils
                 // Once the last entry is written, its class and the namespace are closed.
                 if (workList.Count == 0)
                 {
-                    pathNames.Add(cumulativWrite + "\n    }\n}\n");
+                    classBlocks.Add(cumulativWrite + "\n    }\n}\n");
                     break;
                 }
             }
-            foreach (var write in pathNames)
+            foreach (var write in classBlocks)
             {
                 output += write;
             }
