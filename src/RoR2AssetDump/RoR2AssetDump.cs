@@ -51,32 +51,32 @@ namespace RoR2AssetDump
         {
             // DeclaredOnly plus recursion makes each declaring type contribute its fields exactly
             // once.
-            List<System.Reflection.FieldInfo> field = type.GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly).ToList();
+            List<System.Reflection.FieldInfo> fields = type.GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly).ToList();
             if (IsNetworkBaseType(type))
             {
                 // Skips NetworkBehaviour's own fields but keeps climbing, so MonoBehaviour and
                 // Behaviour fields are still listed.
-                field.InsertRange(0, GetOrderedFields(type.BaseType.BaseType));
+                fields.InsertRange(0, GetOrderedFields(type.BaseType.BaseType));
             }
             else if (HasValidBaseType(type))
             {
                 // Inserting at index 0 puts base-class fields before derived ones.
-                field.InsertRange(0, GetOrderedFields(type.BaseType));
+                fields.InsertRange(0, GetOrderedFields(type.BaseType));
             }
-            return field;
+            return fields;
         }
         static List<System.Reflection.PropertyInfo> GetOrderedProperties(Type type)
         {
-            List<System.Reflection.PropertyInfo> field = type.GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly).ToList();
+            List<System.Reflection.PropertyInfo> properties = type.GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly).ToList();
             if (IsNetworkBaseType(type))
             {
-                field.InsertRange(0, GetOrderedProperties(type.BaseType.BaseType));
+                properties.InsertRange(0, GetOrderedProperties(type.BaseType.BaseType));
             }
             else if (HasValidBaseType(type))
             {
-                field.InsertRange(0, GetOrderedProperties(type.BaseType));
+                properties.InsertRange(0, GetOrderedProperties(type.BaseType));
             }
-            return field;
+            return properties;
         }
         static void OutputComponents(StringBuilder sb, Component[] components, string delimi)
         {
