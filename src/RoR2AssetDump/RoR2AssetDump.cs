@@ -92,14 +92,14 @@ namespace RoR2AssetDump
             sb.Append("\n" + delimi + " ");
             if (unityObject is RectTransform rT)
             {
-                var asd = $"RectTransform = p: {rT.localPosition} r: {rT.eulerAngles} s: {rT.localScale}";
-                asd += $"\n{delimi}v anchored3D: {rT.anchoredPosition3D} pivot: {rT.pivot} offsetMin: {rT.offsetMin} offsetMax: {rT.offsetMax}";
-                sb.AppendLine(asd);
+                var line = $"RectTransform = p: {rT.localPosition} r: {rT.eulerAngles} s: {rT.localScale}";
+                line += $"\n{delimi}v anchored3D: {rT.anchoredPosition3D} pivot: {rT.pivot} offsetMin: {rT.offsetMin} offsetMax: {rT.offsetMax}";
+                sb.AppendLine(line);
             }
             else if (unityObject is Transform t)
             {
-                var asd = $"Transform = p: {t.localPosition} r: {t.eulerAngles} s: {t.localScale}";
-                sb.AppendLine(asd);
+                var line = $"Transform = p: {t.localPosition} r: {t.eulerAngles} s: {t.localScale}";
+                sb.AppendLine(line);
             }
             else if (unityObject is EntityStateConfiguration esc)
             {
@@ -118,8 +118,8 @@ namespace RoR2AssetDump
                         {
                             // Unity's bool conversion is false for null or destroyed objects, so
                             // the string value is printed instead.
-                            var @as = $"{delimi}v {sf.fieldName} = {(sf.fieldValue.objectValue ? (object)sf.fieldValue.objectValue : sf.fieldValue.stringValue)}";
-                            sb.AppendLine(@as);
+                            var line = $"{delimi}v {sf.fieldName} = {(sf.fieldValue.objectValue ? (object)sf.fieldValue.objectValue : sf.fieldValue.stringValue)}";
+                            sb.AppendLine(line);
                         }
                         catch (Exception e)
                         {
@@ -283,8 +283,8 @@ namespace RoR2AssetDump
             for (int i = 0; i < transform.childCount; i++)
             {
                 GameObject child = transform.GetChild(i).gameObject;
-                var @as = $"\n{delimi}GameObject Child {i + 1}/{transform.childCount}: {child.name}";
-                sb.AppendLine(@as);
+                var line = $"\n{delimi}GameObject Child {i + 1}/{transform.childCount}: {child.name}";
+                sb.AppendLine(line);
                 Component[] components = child.GetComponents<Component>();
                 OutputComponents(sb, components, delimi + ">");
                 GetChildren(sb, transform.GetChild(i), delimi + ">");
