@@ -111,9 +111,8 @@ namespace RoR2AssetDump
                 }
                 else
                 {
-                    foreach (SerializedField item in esc.serializedFieldsCollection.serializedFields)
+                    foreach (SerializedField sf in esc.serializedFieldsCollection.serializedFields)
                     {
-                        SerializedField sf = item;
                         try
                         {
                             // Unity's bool conversion is false for null or destroyed objects, so
@@ -350,8 +349,7 @@ namespace RoR2AssetDump
                             }
                             else if (asset != null)
                             {
-                                var f = (UnityEngine.Object)asset;
-                                OutputUnityObject(sb, f, ">");
+                                OutputUnityObject(sb, asset, ">");
                                 DumpToFile(key, sb);
                             }
                         }
