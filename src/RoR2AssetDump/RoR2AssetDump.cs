@@ -292,8 +292,8 @@ namespace RoR2AssetDump
         internal static void Execute(ManualLogSource logger)
         {
             Logger = logger;
-            var huhu = UnityEngine.AddressableAssets.Addressables.LoadAssetAsync<UnityEngine.Object>("RoR2/Base/Huntress/Skins.Huntress.Alt1.asset").WaitForCompletion();
-            Logger.LogWarning(huhu);
+            var huntressAltSkin = UnityEngine.AddressableAssets.Addressables.LoadAssetAsync<UnityEngine.Object>("RoR2/Base/Huntress/Skins.Huntress.Alt1.asset").WaitForCompletion();
+            Logger.LogWarning(huntressAltSkin);
             int count = 0;
             foreach (var locator in UnityEngine.AddressableAssets.Addressables.ResourceLocators)
             {
