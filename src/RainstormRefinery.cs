@@ -106,7 +106,7 @@ namespace RainstormRefinery
         private static readonly SceneDef bazaarScene = AssetLibrary.SceneDef.bazaar.Load<SceneDef>();
 
         private static readonly SceneDef goldCoastScene = AssetLibrary.SceneDef.goldshores.Load<SceneDef>();
-        private static readonly SceneDef bazaarScene2 = AssetLibrary.SceneDef.computationalexchange.Load<SceneDef>();
+        private static readonly SceneDef computationalExchangeScene = AssetLibrary.SceneDef.computationalexchange.Load<SceneDef>();
         private static readonly SceneDef fracturedMomentScene = AssetLibrary.SceneDef.mysteryspace.Load<SceneDef>();
         // Both flags are cleared on every stage start, so leaving a hidden area resets them. At
         // most one of them is true at a time, and a scene with no def leaves both false.
@@ -115,7 +115,7 @@ namespace RainstormRefinery
             inGildedCoast = false;
             SceneDef currentScene = SceneCatalog.GetSceneDefForCurrentScene();
 
-            if (currentScene == bazaarScene || currentScene == bazaarScene2 || currentScene == fracturedMomentScene) {
+            if (currentScene == bazaarScene || currentScene == computationalExchangeScene || currentScene == fracturedMomentScene) {
                 inBazaar = true;
             }
             else if (currentScene == goldCoastScene) {
