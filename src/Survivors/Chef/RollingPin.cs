@@ -366,20 +366,20 @@ namespace RainstormRefinery.Survivors.Chef
                 }
 
 
-                if ((bool)base.modelLocator)
+                if (base.modelLocator)
                 {
                     base.modelLocator.normalizeToFloor = true;
                 }
-                if ((bool)base.characterBody)
+                if (base.characterBody)
                 {
-                    if ((bool)startEffectPrefab && base.isAuthority)
+                    if (startEffectPrefab && base.isAuthority)
                     {
                         EffectManager.SpawnEffect(startEffectPrefab, new EffectData
                         {
                             origin = base.characterBody.corePosition
                         }, transmit: true);
                     }
-                    if ((bool)midEffectPrefab)
+                    if (midEffectPrefab)
                     {
                         midEffectInstance = Object.Instantiate(midEffectPrefab, GetModelTransform());
                         // The trail lives for the roll's duration. ExitRolyPoly sets it to 0 to
@@ -403,7 +403,7 @@ namespace RainstormRefinery.Survivors.Chef
                 HitBoxGroup hitBoxGroup = null;
                 Transform modelTransform = GetModelTransform();
 
-                if ((bool)modelTransform)
+                if (modelTransform)
                 {
                     // If the model has no "Charge" hit box group, this stays null.
                     hitBoxGroup = System.Array.Find(modelTransform.GetComponents<HitBoxGroup>(), (HitBoxGroup element) => element.groupName == "Charge");
@@ -458,9 +458,9 @@ namespace RainstormRefinery.Survivors.Chef
                 base.characterMotor?.Motor.RebuildCollidableLayers();
 
                 // Skip end effects when the object is being destroyed.
-                if (!this.outer.destroying && (bool)base.characterBody)
+                if (!this.outer.destroying && base.characterBody)
                 {
-                    if ((bool)endEffectPrefab && base.isAuthority)
+                    if (endEffectPrefab && base.isAuthority)
                     {
                         EffectManager.SpawnEffect(endEffectPrefab, new EffectData
                         {
@@ -475,7 +475,7 @@ namespace RainstormRefinery.Survivors.Chef
                     midEffectInstance.GetComponent<DestroyOnTimer>().duration = 0f;
                 }
 
-                if ((bool)base.modelLocator)
+                if (base.modelLocator)
                 {
                     base.modelLocator.normalizeToFloor = false;
                 }
@@ -539,13 +539,13 @@ namespace RainstormRefinery.Survivors.Chef
                 if (!base.isAuthority)
                     return;
 
-                if ((bool)base.characterBody)
+                if (base.characterBody)
                 {
                     base.characterBody.isSprinting = true;
                 }
 
                 //detonate cd
-                if ((bool)base.skillLocator.special && base.inputBank.skill4.down && !hasBoost)
+                if (base.skillLocator.special && base.inputBank.skill4.down && !hasBoost)
                 {
                     base.skillLocator.special.ExecuteIfReady();
                 }
@@ -554,7 +554,7 @@ namespace RainstormRefinery.Survivors.Chef
 
                 if (!this.inHitPause)
                 {
-                    if ((bool)this.characterDirection && (bool)base.characterMotor && !base.characterMotor.disableAirControlUntilCollision)
+                    if (this.characterDirection && base.characterMotor && !base.characterMotor.disableAirControlUntilCollision)
                     {
                         Vector3 vector = base.characterBody.characterMotor.velocity;
                         Vector3 idealVelocity = GetIdealVelocity();
@@ -722,11 +722,11 @@ namespace RainstormRefinery.Survivors.Chef
                         Vector3 b = (moveVector == Vector3.zero) ? characterDirection.forward : moveVector;
                         float num = Vector3.Angle(aimDirection, b);
                         float num2 = Mathf.Max(aimAnimator.pitchRangeMax + aimAnimator.pitchGiveupRange, aimAnimator.yawRangeMax + aimAnimator.yawGiveupRange);
-                        characterDirection.moveVector = ((bool)characterBody && characterBody.shouldAim && num > num2) ? aimDirection : b;
+                        characterDirection.moveVector = (characterBody && characterBody.shouldAim && num > num2) ? aimDirection : b;
                     }
                     else
                     {
-                        characterDirection.moveVector = ((bool)characterBody && characterBody.shouldAim) ? aimDirection : moveVector;
+                        characterDirection.moveVector = (characterBody && characterBody.shouldAim) ? aimDirection : moveVector;
                     }
                 }
             }
