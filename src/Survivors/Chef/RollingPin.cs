@@ -556,11 +556,11 @@ namespace RainstormRefinery.Survivors.Chef
                 {
                     if (this.characterDirection && base.characterMotor && !base.characterMotor.disableAirControlUntilCollision)
                     {
-                        Vector3 vector = base.characterBody.characterMotor.velocity;
+                        Vector3 currentVelocity = base.characterBody.characterMotor.velocity;
                         Vector3 idealVelocity = GetIdealVelocity();
                         // Horizontal speed is replaced, but vertical velocity is kept so gravity
                         // and jumps still work.
-                        base.characterMotor.velocity = new Vector3(idealVelocity.x, vector.y, idealVelocity.z);
+                        base.characterMotor.velocity = new Vector3(idealVelocity.x, currentVelocity.y, idealVelocity.z);
                     }
                     if (this.attack.Fire())
                     {
@@ -635,12 +635,12 @@ namespace RainstormRefinery.Survivors.Chef
                 base.PlayAnimation("Body", "ChargeRolyPoly", "ChargeRolyPoly.playbackRate", 1f, 0f);
 
                 modelTransform = GetModelTransform();
-                ChildLocator component = modelTransform.GetComponent<ChildLocator>();
+                ChildLocator childLocator = modelTransform.GetComponent<ChildLocator>();
 
-                if (component)
+                if (childLocator)
                 {
-                    Transform transform = component.FindChild("Base");
-                    rolyPolyChargeFXReference = EffectManager.GetAndActivatePooledEffect(skiddingVFX1, transform, true);
+                    Transform baseTransform = childLocator.FindChild("Base");
+                    rolyPolyChargeFXReference = EffectManager.GetAndActivatePooledEffect(skiddingVFX1, baseTransform, true);
                 }
 
                 // These flags are set here so HandleRotation can drive movement and facing while
@@ -719,10 +719,10 @@ namespace RainstormRefinery.Survivors.Chef
                     // the animator's pitch/yaw range plus give-up range.
                     if (hasAimAnimator && aimAnimator.aimType == AimAnimator.AimType.Smart)
                     {
-                        Vector3 b = (moveVector == Vector3.zero) ? characterDirection.forward : moveVector;
-                        float num = Vector3.Angle(aimDirection, b);
-                        float num2 = Mathf.Max(aimAnimator.pitchRangeMax + aimAnimator.pitchGiveupRange, aimAnimator.yawRangeMax + aimAnimator.yawGiveupRange);
-                        characterDirection.moveVector = (characterBody && characterBody.shouldAim && num > num2) ? aimDirection : b;
+                        Vector3 facingDirection = (moveVector == Vector3.zero) ? characterDirection.forward : moveVector;
+                        float aimAngle = Vector3.Angle(aimDirection, facingDirection);
+                        float giveupAngle = Mathf.Max(aimAnimator.pitchRangeMax + aimAnimator.pitchGiveupRange, aimAnimator.yawRangeMax + aimAnimator.yawGiveupRange);
+                        characterDirection.moveVector = (characterBody && characterBody.shouldAim && aimAngle > giveupAngle) ? aimDirection : facingDirection;
                     }
                     else
                     {
