@@ -32,21 +32,21 @@ namespace RainstormRefinery.Survivors.Captain
             Vector3 corePosition = self.attachedBody ? self.attachedBody.corePosition : Vector3.zero;
             TeamIndex myTeam = self.attachedBody ? self.attachedBody.teamComponent.teamIndex : TeamIndex.None;
             // Squared radius, so the distance check needs no square root.
-            float num = DefenseMatrixOn.projectileEraserRadius * DefenseMatrixOn.projectileEraserRadius;
+            float sqrEraserRadius = DefenseMatrixOn.projectileEraserRadius * DefenseMatrixOn.projectileEraserRadius;
             int itemStack = self.GetItemStack();
             bool result = false;
             List<ProjectileController> instancesList = InstanceTracker.GetInstancesList<ProjectileController>();
-            List<ProjectileController> list = new List<ProjectileController>();
-            int num2 = 0;
-            int num3 = 0;
+            List<ProjectileController> projectilesToDelete = new List<ProjectileController>();
+            int instanceIndex = 0;
+            int acceptedCount = 0;
             int count = instancesList.Count;
             // The cap counts only accepted projectiles. Skipped ones do not use up the item stack.
-            while (num2 < count && num3 < itemStack)
+            while (instanceIndex < count && acceptedCount < itemStack)
             {
-                ProjectileController projectileController = instancesList[num2];
+                ProjectileController projectileController = instancesList[instanceIndex];
                 // With no attached body, myTeam is None and the centre is the world origin, so
                 // projectiles on any team except None qualify.
-                if (!projectileController.cannotBeDeleted && projectileController.teamFilter.teamIndex != myTeam && (projectileController.transform.position - corePosition).sqrMagnitude < num)
+                if (!projectileController.cannotBeDeleted && projectileController.teamFilter.teamIndex != myTeam && (projectileController.transform.position - corePosition).sqrMagnitude < sqrEraserRadius)
                 {
                     //Checks if the projectile is an ACTUAL projectile and not like... a laser or something. By checking if it has ProjectileSimple or ProjectileCharacterController
                     bool passthrough = true;
@@ -62,23 +62,23 @@ namespace RainstormRefinery.Survivors.Captain
 
                     if(passthrough)
                     {
-                        list.Add(projectileController);
-                        num3++;
+                        projectilesToDelete.Add(projectileController);
+                        acceptedCount++;
                     }
 
                     
                 }
-                num2++;
+                instanceIndex++;
             }
-            int count2 = list.Count;
-            for (int i = 0; i < count2; i++)
+            int deleteCount = projectilesToDelete.Count;
+            for (int i = 0; i < deleteCount; i++)
             {
-                ProjectileController projectileController2 = list[i];
+                ProjectileController projectileToDelete = projectilesToDelete[i];
                 // Unity null check: skips entries already destroyed before this pass.
-                if ((bool)projectileController2)
+                if ((bool)projectileToDelete)
                 {
                     result = true;
-                    Vector3 position = projectileController2.transform.position;
+                    Vector3 position = projectileToDelete.transform.position;
                     Vector3 position2 = corePosition;
                     if ((bool)DefenseMatrixOn.tracerEffectPrefab)
                     {
@@ -90,7 +90,7 @@ namespace RainstormRefinery.Survivors.Captain
                         // transmit: true sends the tracer to clients as well.
                         EffectManager.SpawnEffect(DefenseMatrixOn.tracerEffectPrefab, effectData, transmit: true);
                     }
-                    EntityState.Destroy(projectileController2.gameObject);
+                    EntityState.Destroy(projectileToDelete.gameObject);
                 }
             }
             return result;
