@@ -75,17 +75,16 @@ namespace RainstormRefinery.Survivors.Captain
             {
                 ProjectileController projectileToDelete = projectilesToDelete[i];
                 // Unity null check: skips entries already destroyed before this pass.
-                if ((bool)projectileToDelete)
+                if (projectileToDelete)
                 {
                     result = true;
                     Vector3 position = projectileToDelete.transform.position;
-                    Vector3 position2 = corePosition;
-                    if ((bool)DefenseMatrixOn.tracerEffectPrefab)
+                    if (DefenseMatrixOn.tracerEffectPrefab)
                     {
                         EffectData effectData = new EffectData
                         {
                             origin = position,
-                            start = position2
+                            start = corePosition
                         };
                         // transmit: true sends the tracer to clients as well.
                         EffectManager.SpawnEffect(DefenseMatrixOn.tracerEffectPrefab, effectData, transmit: true);
