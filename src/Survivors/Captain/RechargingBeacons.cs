@@ -104,30 +104,29 @@ namespace RainstormRefinery.Survivors.Captain
             bool hasBuff = self.characterBody.HasBuff(RoR2.DLC2Content.Buffs.DisableAllSkills.buffIndex);
             // Returns early while disabled or under DisableAllSkills, leaving the current
             // overrides untouched.
-            bool flag = !self.enabled || hasBuff;
-            if (flag)
+            if (!self.enabled || hasBuff)
             {
                 return;
             }
             else
             {
-                byte b = 0;
+                byte skillsMask = 0;
                 if (self.hasEffectiveAuthority)
                 {
-                    byte b2 = 0;
+                    byte newSkillsMask = 0;
                     // Bit 1 is slot 1 and bit 2 is slot 2. A slot counts as enabled if it has
                     // stock or has no skill def, e.g. only slot 2 stocked gives 2.
                     if (self.supplyDrop1Skill.stock > 0 || !self.supplyDrop1Skill.skillDef)
                     {
-                        b2 |= 1;
+                        newSkillsMask |= 1;
                     }
                     if (self.supplyDrop2Skill.stock > 0 || !self.supplyDrop2Skill.skillDef)
                     {
-                        b2 |= 2;
+                        newSkillsMask |= 2;
                     }
-                    if (b2 != self.authorityEnabledSkillsMask)
+                    if (newSkillsMask != self.authorityEnabledSkillsMask)
                     {
-                        self.authorityEnabledSkillsMask = b2;
+                        self.authorityEnabledSkillsMask = newSkillsMask;
                         // The server writes the synced field directly. A client with authority
                         // asks the server through a command instead.
                         if (NetworkServer.active)
@@ -139,11 +138,11 @@ namespace RainstormRefinery.Survivors.Captain
                             self.CallCmdSetSkillMask(self.authorityEnabledSkillsMask);
                         }
                     }
-                    b = self.authorityEnabledSkillsMask;
+                    skillsMask = self.authorityEnabledSkillsMask;
                 }
                 else
                 {
-                    b = self.netEnabledSkillsMask;
+                    skillsMask = self.netEnabledSkillsMask;
                 }
 
                 self.SetSkillOverride(ref self.currentSupplyDrop1SkillDef, overrideSkillDef, self.supplyDrop1Skill);
