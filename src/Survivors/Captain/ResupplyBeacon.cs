@@ -35,7 +35,7 @@ namespace RainstormRefinery.Survivors.Captain
 
             AssetLibrary.SkillDef.CallSupplyDropEquipmentRestock.Load<SkillDef>().skillDescriptionToken += "_REFINERY";
 
-            EntityStates.SerializableEntityStateType Buffo = R2API.ContentAddition.AddEntityState<EquipmentRestockAuraActive>(out bool entitystateloaded);
+            EntityStates.SerializableEntityStateType auraActiveState = R2API.ContentAddition.AddEntityState<EquipmentRestockAuraActive>(out bool entitystateloaded);
 
             if (!entitystateloaded)
             {
@@ -110,9 +110,9 @@ namespace RainstormRefinery.Survivors.Captain
         /// </summary>
         private Interactability EquipmentRestockMainState_GetInteractability(On.EntityStates.CaptainSupplyDrop.EquipmentRestockMainState.orig_GetInteractability orig, EntityStates.CaptainSupplyDrop.EquipmentRestockMainState self, Interactor activator)
         {
-            CharacterBody component = activator.GetComponent<CharacterBody>();
+            CharacterBody activatorBody = activator.GetComponent<CharacterBody>();
             Inventory inventory;
-            if (!component || !(inventory = component.inventory))
+            if (!activatorBody || !(inventory = activatorBody.inventory))
             {
                 return Interactability.Disabled;
             }
