@@ -123,11 +123,9 @@ namespace RainstormRefinery.Survivors.Heretic.CustomStates
 				this.hurtBoxGroup = base.characterBody.hurtBoxGroup;
 				if (this.hurtBoxGroup)
 				{
-					HurtBoxGroup hurtBoxGroup = this.hurtBoxGroup;
 					// This is a counter, so other sources can also hold hurtboxes off; this adds
 					// exactly one and OnExit removes exactly one.
-					int hurtBoxesDeactivatorCounter = hurtBoxGroup.hurtBoxesDeactivatorCounter;
-					hurtBoxGroup.hurtBoxesDeactivatorCounter = hurtBoxesDeactivatorCounter + 1;
+					this.hurtBoxGroup.hurtBoxesDeactivatorCounter++;
 				}
 
 				if (UmbralVault.coreVfxPrefab)
@@ -190,9 +188,7 @@ namespace RainstormRefinery.Survivors.Heretic.CustomStates
 
 			if (this.characterModel)
 			{
-				CharacterModel characterModel = this.characterModel;
-				int invisibilityCount = characterModel.invisibilityCount;
-				characterModel.invisibilityCount = invisibilityCount + 1;
+				this.characterModel.invisibilityCount++;
 			}
 
 			// Sending the "Weapon" machine to main cancels any skill in progress. CanExecuteSkill
@@ -308,15 +304,11 @@ namespace RainstormRefinery.Survivors.Heretic.CustomStates
 
 			if (this.characterModel)
 			{
-				CharacterModel characterModel = this.characterModel;
-				int invisibilityCount = characterModel.invisibilityCount;
-				characterModel.invisibilityCount = invisibilityCount - 1;
+				this.characterModel.invisibilityCount--;
 			}
 			if (this.hurtBoxGroup)
 			{
-				HurtBoxGroup hurtBoxGroup = this.hurtBoxGroup;
-				int hurtBoxesDeactivatorCounter = hurtBoxGroup.hurtBoxesDeactivatorCounter;
-				hurtBoxGroup.hurtBoxesDeactivatorCounter = hurtBoxesDeactivatorCounter - 1;
+				this.hurtBoxGroup.hurtBoxesDeactivatorCounter--;
 			}
 
 			if (base.modelAnimator) {
