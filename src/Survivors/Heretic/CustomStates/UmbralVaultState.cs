@@ -399,21 +399,21 @@ namespace RainstormRefinery.Survivors.Heretic.CustomStates
             {
                 return;
             }
-            // num is the horizontal and num2 the vertical multiplier for ApplyJumpVelocity. Each
+            // horizontalBonus is the horizontal and verticalBonus the vertical multiplier for ApplyJumpVelocity. Each
             // JumpBoost stack adds 0.5 horizontally, so 2 stacks gives 3.5. This only applies when
             // move speed and acceleration are positive.
-            float num = 2.5f;
-            float num2 = 0.75f;
+            float horizontalBonus = 2.5f;
+            float verticalBonus = 0.75f;
             int itemCount = base.characterBody.inventory.GetItemCountEffective(RoR2.RoR2Content.Items.JumpBoost);
             if (itemCount > 0)
             {
-                float num3 = base.characterBody.acceleration * 0.25f;
-                if (base.characterBody.moveSpeed > 0f && num3 > 0f)
+                float airAcceleration = base.characterBody.acceleration * 0.25f;
+                if (base.characterBody.moveSpeed > 0f && airAcceleration > 0f)
                 {
-                    num += 0.5f * (float)itemCount;
+                    horizontalBonus += 0.5f * (float)itemCount;
                 }
             }
-            GenericCharacterMain.ApplyJumpVelocity(base.characterMotor, base.characterBody, num, num2, false);
+            GenericCharacterMain.ApplyJumpVelocity(base.characterMotor, base.characterBody, horizontalBonus, verticalBonus, false);
             if (hasSfxLocator && !string.IsNullOrEmpty(base.sfxLocator.jumpSound))
             {
 	            RoR2.Util.PlaySound(base.sfxLocator.jumpSound, base.outer.gameObject);
