@@ -410,7 +410,7 @@ namespace RainstormRefinery.Survivors.Heretic.CustomStates
                 float airAcceleration = base.characterBody.acceleration * 0.25f;
                 if (base.characterBody.moveSpeed > 0f && airAcceleration > 0f)
                 {
-                    horizontalBonus += 0.5f * (float)itemCount;
+                    horizontalBonus += 0.5f * itemCount;
                 }
             }
             GenericCharacterMain.ApplyJumpVelocity(base.characterMotor, base.characterBody, horizontalBonus, verticalBonus, false);
