@@ -28,7 +28,7 @@ namespace RainstormRefinery.Survivors.Heretic
         public void CreateSkillDef()
         {
             bool success = false;
-            SerializableEntityStateType scepterState = ContentAddition.AddEntityState<UmbralVaultState>(out success);
+            SerializableEntityStateType vaultState = ContentAddition.AddEntityState<UmbralVaultState>(out success);
 
             // If registering the state fails, umbralVaultDef stays null and the skill family is
             // left unchanged.
@@ -39,7 +39,7 @@ namespace RainstormRefinery.Survivors.Heretic
             }
 
             umbralVaultDef = ScriptableObject.CreateInstance<LunarUtilityReplacementSkill>();
-            umbralVaultDef.activationState = scepterState;
+            umbralVaultDef.activationState = vaultState;
             umbralVaultDef.activationStateMachineName = "Body";
             umbralVaultDef.baseMaxStock = 1;
             umbralVaultDef.baseRechargeInterval = 6;
@@ -162,11 +162,11 @@ namespace RainstormRefinery.Survivors.Heretic
                 {
                     // The first copy of the item adds nothing, and each further copy adds half the
                     // base interval. Zero copies also gives the base, because Max clamps the count
-                    // to 1. With a 6 s base and 3 copies, num = 2 and the cooldown is 6 + 6 × 2 ×
+                    // to 1. With a 6 s base and 3 copies, extraCopies = 2 and the cooldown is 6 + 6 × 2 ×
                     // 0.5 = 12 s.
-                    int num = Math.Max(1, skillSlot.characterBody.inventory.GetItemCountEffective(RoR2Content.Items.LunarUtilityReplacement)) - 1;
+                    int extraCopies = Math.Max(1, skillSlot.characterBody.inventory.GetItemCountEffective(RoR2Content.Items.LunarUtilityReplacement)) - 1;
                     // The growth is additive on the base value, not compounding.
-                    interval += interval * (float)num * 0.5f;
+                    interval += interval * (float)extraCopies * 0.5f;
                 }
                 return interval;
             }
