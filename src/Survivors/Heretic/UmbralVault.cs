@@ -158,7 +158,7 @@ namespace RainstormRefinery.Survivors.Heretic
             public override float GetRechargeInterval(GenericSkill skillSlot)
             {
                 float interval = this.baseRechargeInterval;
-                if ((bool)skillSlot && (bool)skillSlot.characterBody && (bool)skillSlot.characterBody.inventory)
+                if (skillSlot && skillSlot.characterBody && skillSlot.characterBody.inventory)
                 {
                     // The first copy of the item adds nothing, and each further copy adds half the
                     // base interval. Zero copies also gives the base, because Max clamps the count
@@ -166,7 +166,7 @@ namespace RainstormRefinery.Survivors.Heretic
                     // 0.5 = 12 s.
                     int extraCopies = Math.Max(1, skillSlot.characterBody.inventory.GetItemCountEffective(RoR2Content.Items.LunarUtilityReplacement)) - 1;
                     // The growth is additive on the base value, not compounding.
-                    interval += interval * (float)extraCopies * 0.5f;
+                    interval += interval * extraCopies * 0.5f;
                 }
                 return interval;
             }
