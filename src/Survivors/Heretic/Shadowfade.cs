@@ -73,11 +73,11 @@ namespace RainstormRefinery.Survivors.Heretic
 
 
             // ENTITY STATE
-            bool flag = false;
-            var stateType = R2API.ContentAddition.AddEntityState<ShadowfadeNoJumpState>(out flag);
+            bool success = false;
+            var stateType = R2API.ContentAddition.AddEntityState<ShadowfadeNoJumpState>(out success);
             // If registration fails the constructor returns here. The skill then has no activation
             // state, and none of the hooks below are installed.
-            if (!flag)
+            if (!success)
             {
                 Debug.LogError("RainstormRefinery.Survivors.Heretic.Shadowfade: Custom Entity State failed to load");
                 return;
