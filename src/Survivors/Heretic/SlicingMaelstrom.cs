@@ -31,19 +31,19 @@ namespace RainstormRefinery.Survivors.Heretic
             GameObject lunarSecondaryProjectile = GetAssetPaths.Load<GameObject>(AssetLibrary.GameObject.LunarSecondaryProjectile);
             // Iterating a Transform visits only direct children. The prefab is edited, so every
             // spawned projectile inherits the 1.4x.
-            foreach (Transform aaa in lunarSecondaryProjectile.transform) aaa.localScale *= 1.4f;
+            foreach (Transform child in lunarSecondaryProjectile.transform) child.localScale *= 1.4f;
             lunarSecondaryProjectile.GetComponent<RoR2.Projectile.ProjectileDotZone>().overlapProcCoefficient = 0.5f;
 
 
 
 
-            // Despite the name, this holds the secondary replacement item, which drives the size
+            // This holds the secondary replacement item, which drives the size
             // scaling.
-            ItemDef utility = GetAssetPaths.Load<ItemDef>(AssetLibrary.ItemDef.LunarSecondaryReplacement);
-            utility.descriptionToken = "ITEM_LUNARSECONDARYREPLACEMENT_DESC_REFINERY";
+            ItemDef lunarSecondaryItem = GetAssetPaths.Load<ItemDef>(AssetLibrary.ItemDef.LunarSecondaryReplacement);
+            lunarSecondaryItem.descriptionToken = "ITEM_LUNARSECONDARYREPLACEMENT_DESC_REFINERY";
             // Added to the prefab so every spawned copy runs Start and scales itself.
             LunarSecondaryScaleProjectileSizeWithItem newScaler = lunarSecondaryProjectile.AddComponent<LunarSecondaryScaleProjectileSizeWithItem>();
-            newScaler.scalingItemDef = utility;
+            newScaler.scalingItemDef = lunarSecondaryItem;
             newScaler.scalePerStack = 0.7f;
 
 
@@ -52,7 +52,7 @@ namespace RainstormRefinery.Survivors.Heretic
             // lunar sword aura/orb
             GameObject lunarSecondaryAura = GetAssetPaths.Load<GameObject>(AssetLibrary.GameObject.LunarSecondaryGhost);
             // The "Intersection" child keeps its original scale.
-            foreach (Transform aaa in lunarSecondaryAura.transform) if (aaa.name != "Intersection") aaa.localScale *= 1.4f;
+            foreach (Transform child in lunarSecondaryAura.transform) if (child.name != "Intersection") child.localScale *= 1.4f;
 
             // Assigning flags replaces every flag the buff had.
             GetAssetPaths.Load<BuffDef>(AssetLibrary.BuffDef.bdLunarSecondaryRoot).flags = BuffDef.Flags.None;
