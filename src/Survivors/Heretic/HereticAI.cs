@@ -12,8 +12,8 @@ namespace RainstormRefinery.Survivors.Heretic
     {
         public HereticAI() 
         {
-            var m = GetAssetPaths.Load<UnityEngine.GameObject>(GameObject.HereticMonsterMaster);
-            foreach (var ai in m.GetComponents<AISkillDriver>())
+            var hereticMaster = GetAssetPaths.Load<UnityEngine.GameObject>(GameObject.HereticMonsterMaster);
+            foreach (var ai in hereticMaster.GetComponents<AISkillDriver>())
             {
                 // DestroyImmediate removes the old drivers at once, so only the drivers added
                 // below remain on the master.
@@ -22,7 +22,7 @@ namespace RainstormRefinery.Survivors.Heretic
 
             // Drivers are added in priority order and the first whose conditions pass is used, so
             // low-health flight comes first.
-            var ShadowfadeFlee = m.AddComponent<AISkillDriver>();
+            var ShadowfadeFlee = hereticMaster.AddComponent<AISkillDriver>();
             ShadowfadeFlee.customName = "ShadowfadeFlee";
             ShadowfadeFlee.skillSlot = RoR2.SkillSlot.Utility;
             ShadowfadeFlee.requireSkillReady = true;
@@ -36,7 +36,7 @@ namespace RainstormRefinery.Survivors.Heretic
             ShadowfadeFlee.noRepeat = true;
             ShadowfadeFlee.resetCurrentEnemyOnNextDriverSelection = true;
 
-            var Whirlwind = m.AddComponent<AISkillDriver>();
+            var Whirlwind = hereticMaster.AddComponent<AISkillDriver>();
             Whirlwind.customName = "FireLunarWhirlwind";
             Whirlwind.skillSlot = RoR2.SkillSlot.Secondary;
             Whirlwind.requireSkillReady = true;
@@ -50,7 +50,7 @@ namespace RainstormRefinery.Survivors.Heretic
             Whirlwind.aimType = AISkillDriver.AimType.AtMoveTarget;
             Whirlwind.driverUpdateTimerOverride = 0.5f;
 
-            var Needles = m.AddComponent<AISkillDriver>();
+            var Needles = hereticMaster.AddComponent<AISkillDriver>();
             Needles.customName = "FireLunarNeedles";
             Needles.skillSlot = RoR2.SkillSlot.Primary;
             Needles.requireSkillReady = true;
@@ -63,7 +63,7 @@ namespace RainstormRefinery.Survivors.Heretic
             Needles.movementType = AISkillDriver.MovementType.StrafeMovetarget;
             Needles.aimType = AISkillDriver.AimType.AtMoveTarget;
 
-            var Ruin = m.AddComponent<AISkillDriver>();
+            var Ruin = hereticMaster.AddComponent<AISkillDriver>();
             Ruin.customName = "ActivateRuin";
             Ruin.skillSlot = RoR2.SkillSlot.Special;
             Ruin.requireSkillReady = true;
@@ -79,7 +79,7 @@ namespace RainstormRefinery.Survivors.Heretic
             Ruin.resetCurrentEnemyOnNextDriverSelection = true;
 
             // Used within 30 m while the utility is ready and the low-health flight did not apply.
-            var ShadowfadeStrafe = m.AddComponent<AISkillDriver>();
+            var ShadowfadeStrafe = hereticMaster.AddComponent<AISkillDriver>();
             ShadowfadeStrafe.customName = "ShadowfadeStrafe";
             ShadowfadeStrafe.skillSlot = RoR2.SkillSlot.Utility;
             ShadowfadeStrafe.requireSkillReady = true;
@@ -91,7 +91,7 @@ namespace RainstormRefinery.Survivors.Heretic
             ShadowfadeStrafe.shouldSprint = true;
 
             // Uses no skill: backs off from anything under 15 m once no skill driver matched.
-            var FleeMelee = m.AddComponent<AISkillDriver>();
+            var FleeMelee = hereticMaster.AddComponent<AISkillDriver>();
             FleeMelee.customName = "FleeMelee";
             FleeMelee.skillSlot = RoR2.SkillSlot.None;
             FleeMelee.maxDistance = 15f;
@@ -101,7 +101,7 @@ namespace RainstormRefinery.Survivors.Heretic
             FleeMelee.driverUpdateTimerOverride = 1f;
             FleeMelee.resetCurrentEnemyOnNextDriverSelection = true;
 
-            var Strafe = m.AddComponent<AISkillDriver>();
+            var Strafe = hereticMaster.AddComponent<AISkillDriver>();
             Strafe.customName = "Strafe";
             Strafe.skillSlot = RoR2.SkillSlot.None;
             Strafe.maxDistance = 40f;
@@ -112,7 +112,7 @@ namespace RainstormRefinery.Survivors.Heretic
             Strafe.resetCurrentEnemyOnNextDriverSelection = true;
 
             // Has no range limits, so it catches every case left over and must stay last.
-            var Chase = m.AddComponent<AISkillDriver>();
+            var Chase = hereticMaster.AddComponent<AISkillDriver>();
             Chase.customName = "Chase";
             Chase.skillSlot = RoR2.SkillSlot.None;
             Chase.moveTargetType = AISkillDriver.TargetType.CurrentEnemy;
