@@ -220,18 +220,18 @@ namespace RainstormRefinery.Survivors.Heretic
             childLocators.Add(ElbowR);
             // Registered under the key "WingL", not "HandL". The "HandL" and "HandR" keys were
             // removed above and are not re-added.
-            ChildLocator.NameTransformPair HandL = new ChildLocator.NameTransformPair()
+            ChildLocator.NameTransformPair WingL = new ChildLocator.NameTransformPair()
             {
                 name = "WingL",
                 transform = ElbowL.transform.Find("Elbow1_L")
             };
-            childLocators.Add(HandL);
-            ChildLocator.NameTransformPair HandR = new ChildLocator.NameTransformPair()
+            childLocators.Add(WingL);
+            ChildLocator.NameTransformPair WingR = new ChildLocator.NameTransformPair()
             {
                 name = "WingR",
                 transform = ElbowR.transform.Find("Elbow1_R")
             };
-            childLocators.Add(HandR);
+            childLocators.Add(WingR);
 
 
             // Assign the new array of attachment points
