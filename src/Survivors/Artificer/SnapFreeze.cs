@@ -43,19 +43,19 @@ namespace RainstormRefinery.Survivors.Artificer
                     teamIndex = GetComponent<TeamFilter>().teamIndex;
                     collider = GetComponent<BoxCollider>();
 
-                    GameObject obj = new GameObject();
-                    obj.layer = RoR2.LayerIndex.entityPrecise.intVal;
-                    BoxCollider bc = obj.AddComponent<BoxCollider>();
+                    GameObject matrixColliderObject = new GameObject();
+                    matrixColliderObject.layer = RoR2.LayerIndex.entityPrecise.intVal;
+                    BoxCollider bc = matrixColliderObject.AddComponent<BoxCollider>();
                     bc.size = new Vector3(2.5f, 2.5f, 7f);
                     // The collider starts disabled and reaches the matrix manager only through
                     // DefenseMatrixInfo.
                     bc.enabled = false;
-                    obj.transform.localPosition = transform.localPosition;
-                    obj.transform.localRotation = transform.localRotation;
-                    obj.transform.localScale = transform.localScale;
+                    matrixColliderObject.transform.localPosition = transform.localPosition;
+                    matrixColliderObject.transform.localRotation = transform.localRotation;
+                    matrixColliderObject.transform.localScale = transform.localScale;
                     // The new object has no parent, so OnDestroy must remove it explicitly.
-                    matrixObject = obj;
-                    DefenseMatrixComponent comp = obj.AddComponent<DefenseMatrixComponent>();
+                    matrixObject = matrixColliderObject;
+                    DefenseMatrixComponent comp = matrixColliderObject.AddComponent<DefenseMatrixComponent>();
                     comp.defenseMatrixInfo = new DefenseMatrixInfo(new Collider[] { matrixObject.GetComponent<BoxCollider>() }, 
                         teamIndex);
                 }
