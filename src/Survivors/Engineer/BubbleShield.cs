@@ -199,11 +199,11 @@ namespace RainstormRefinery.Survivors.Engineer {
                     if(!projectileController.cannotBeDeleted 
                         && projectileController.teamFilter.teamIndex != teamIndex 
                         && (projectileController.transform.position - collider.transform.position).sqrMagnitude <= sqrRad) {
-                        ProjectileSimple component = projectileController.gameObject.GetComponent<ProjectileSimple>();
-                        ProjectileCharacterController component2 = projectileController.gameObject.GetComponent<ProjectileCharacterController>();
+                        ProjectileSimple projectileSimple = projectileController.gameObject.GetComponent<ProjectileSimple>();
+                        ProjectileCharacterController projectileCharacterController = projectileController.gameObject.GetComponent<ProjectileCharacterController>();
                         // Only moving projectiles are removed: those with a nonzero forward speed,
                         // or any with a ProjectileCharacterController. Stationary ones stay.
-                        if((component && component.desiredForwardSpeed != 0f) || component2) {
+                        if((projectileSimple && projectileSimple.desiredForwardSpeed != 0f) || projectileCharacterController) {
                             projectilesToKill.Add(projectileController);
                         }
                     }
