@@ -70,20 +70,20 @@ namespace RainstormRefinery.Survivors.Chef
 					return;
 				}
 
-				List<GameObject> list = new List<GameObject>();
+				List<GameObject> candidates = new List<GameObject>();
 
 				var sphereSearch = new SphereSearch();
                 sphereSearch.origin = this.gameObject.transform.position;
                 sphereSearch.mask = LayerIndex.entityPrecise.mask;
                 sphereSearch.radius = (projectileImpactExplosion as ProjectileExplosion).blastRadius;
 				sphereSearch.RefreshCandidates();
-				sphereSearch.GetCandidates(list);
+				sphereSearch.GetCandidates(candidates);
 				sphereSearch.ClearCandidates();
-                for (int i = 0; i < list.Count; i++)
+                for (int i = 0; i < candidates.Count; i++)
                 {
                     // The found collider may sit on a child object. A puddle with several
                     // colliders can be altered more than once.
-                    OilController oilController = list[i].GetComponentInParent<OilController>();
+                    OilController oilController = candidates[i].GetComponentInParent<OilController>();
                     if (oilController)
                     {
                         oilController.AlterOilSpillFromDamageType(this.gameObject.GetComponent<ProjectileDamage>().damageType);
