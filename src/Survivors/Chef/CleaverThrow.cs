@@ -13,8 +13,8 @@ namespace RainstormRefinery.Survivors.Chef {
             // Replaces the keyword list with this single keyword.
             skillDef.keywordTokens = new string[] { "CHEF_PRIMARY_BOOST_DESCRIPTION_REFINERY" };
 
-            SkillDef skillDef2 = GetAssetPaths.Load<SkillDef>(AssetLibrary.SkillDef.ChefDiceBoosted);
-            skillDef2.skillDescriptionToken += "_REFINERY";
+            SkillDef boostedSkillDef = GetAssetPaths.Load<SkillDef>(AssetLibrary.SkillDef.ChefDiceBoosted);
+            boostedSkillDef.skillDescriptionToken += "_REFINERY";
 
             SetAddressableEntityStateField("RoR2/DLC2/Chef/EntityStates.Chef.Dice.asset", "baseDuration", "0.4");
             SetAddressableEntityStateField("RoR2/DLC2/Chef/EntityStates.Chef.Dice.asset", "damageCoefficient", "1.5");
