@@ -46,8 +46,8 @@ namespace RainstormRefinery.Survivors.FalseSon
 			{
 				body.AddTimedBuff(DLC2Content.Buffs.lunarruin, 6f);
 			});
-			var order = c.DefineLabel();
-			c.Emit(OpCodes.Br, order);
+			var afterInflictDot = c.DefineLabel();
+			c.Emit(OpCodes.Br, afterInflictDot);
 			c.Emit(OpCodes.Ldloc, 1);
 			if (!c.TryGotoNext(
 				MoveType.After,
@@ -57,7 +57,7 @@ namespace RainstormRefinery.Survivors.FalseSon
 				UnityEngine.Debug.LogError("RainstormRefinery.Survivors.FalseSon.LunarRuinNerf: LunarRuinDotFix Hook failed - Match 3");
 				return;
 			}
-			c.MarkLabel(order);
+			c.MarkLabel(afterInflictDot);
 		}
 	}
 }
