@@ -34,13 +34,13 @@ namespace RainstormRefinery.Survivors.Loader
 
             SneedUtils.SetAddressableEntityStateField("RoR2/Base/Loader/EntityStates.Loader.FireYankHook.asset", "damageCoefficient", "0");
 
-            var deathCharge = GetAssetPaths.Load<UnityEngine.GameObject>(GameObject.LoaderYankHook);
+            var yankHook = GetAssetPaths.Load<UnityEngine.GameObject>(GameObject.LoaderYankHook);
             // Remove damage from hook
-            var pos = deathCharge.GetComponent<RoR2.Projectile.ProjectileOverlapAttack>();
-            pos.damageCoefficient = 0.0f;
+            var overlapAttack = yankHook.GetComponent<RoR2.Projectile.ProjectileOverlapAttack>();
+            overlapAttack.damageCoefficient = 0.0f;
 
             // Hook does not accelerate, stops immediately when player is 4 meters from hook
-            var controller = deathCharge.GetComponent<ProjectileGrappleController>();
+            var controller = yankHook.GetComponent<ProjectileGrappleController>();
             // Zero initial impulse, so the pull builds from acceleration alone and is capped at 60
             // by the grip-state hook.
             controller.initiallMoveImpulse = 0f;
@@ -52,9 +52,9 @@ namespace RainstormRefinery.Survivors.Loader
             controller.maxTravelDistance = 100f;
 
             // hook projectile speed
-            var speed = deathCharge.GetComponent<ProjectileSimple>();
+            var projectileSimple = yankHook.GetComponent<ProjectileSimple>();
             // With maxTravelDistance 100, the hook reaches full range in about 0.21 s (100 / 480).
-            speed.desiredForwardSpeed = 480f;
+            projectileSimple.desiredForwardSpeed = 480f;
 
             // Cap player velocity while being pulled
             IL.RoR2.Projectile.ProjectileGrappleController.GripState.FixedUpdateBehavior += SpikedFistFixedSpeed;
