@@ -13,10 +13,10 @@ namespace RainstormRefinery.Survivors.Loader
             skilldef.cancelSprintingOnActivation = false;
 
             var zap = GetAssetPaths.Load<UnityEngine.GameObject>(GameObject.LoaderZapCone);
-            var pos = zap.GetComponent<RoR2.Projectile.ProjectileProximityBeamController>();
+            var beamController = zap.GetComponent<RoR2.Projectile.ProjectileProximityBeamController>();
 
             // Per-beam coefficient of the zap cone projectile.
-            pos.damageCoefficient = 7f;
+            beamController.damageCoefficient = 7f;
         }
     }
 }
