@@ -28,9 +28,9 @@ namespace RainstormRefinery.Survivors.Loader
             // GroundSlam.FixedUpdate returns early because of the ret injected by
             // LoaderThunderslamUsesAirTime2, so landing and detonation are handled here.
             base.FixedUpdate();
-            float num = GetDeltaTime();
+            float deltaTime = GetDeltaTime();
             // Counts from state entry, not from leaving the ground.
-            timeInAir += num;
+            timeInAir += deltaTime;
             // Landing cannot trigger before minimumDuration; detonateNextFrame forces the blast
             // without ground contact.
             if (isAuthority && fixedAge >= minimumDuration && (detonateNextFrame || characterMotor.Motor.GroundingStatus.IsStableOnGround))
@@ -52,10 +52,10 @@ namespace RainstormRefinery.Survivors.Loader
             // The factor is clamp(0.9 + 2t, 1, 4): t = 0 gives 12 m, t = 0.5 gives 22.8 m, and
             // from t = 1.55 on it is 48 m.
             float realRadius = blastRadius * System.Math.Clamp(0.9f + 2f * timeInAir, 1f, 4f);
-            Vector3 vector = characterBody.footPosition;
+            Vector3 blastPosition = characterBody.footPosition;
             EffectManager.SpawnEffect(blastEffectPrefab, new EffectData
             {
-                origin = vector,
+                origin = blastPosition,
                 scale = realRadius
             }, transmit: true);
             // 12 × damageStat with no falloff across the whole scaled radius, plus a 1 s stun.
@@ -70,7 +70,7 @@ namespace RainstormRefinery.Survivors.Loader
                 falloffModel = BlastAttack.FalloffModel.None,
                 procCoefficient = blastProcCoefficient,
                 radius = realRadius,
-                position = vector,
+                position = blastPosition,
                 attackerFiltering = AttackerFiltering.NeverHitSelf,
                 impactEffect = EffectCatalog.FindEffectIndexFromPrefab(blastImpactEffectPrefab),
                 teamIndex = teamComponent.teamIndex
