@@ -114,7 +114,7 @@ namespace RainstormRefinery.Survivors.MulT
         {
             orig(self);
 
-            if ((bool)self.characterBody)
+            if (self.characterBody)
             {
                 // Only the authority ends the state. age > 1 gives the buff a second to appear, so
                 // the stance does not end before the buff arrives.
