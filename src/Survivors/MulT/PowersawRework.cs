@@ -47,13 +47,13 @@ namespace RainstormRefinery.Survivors.MulT
             // Without the boomerang component, the blade flies straight and bounces instead of
             // returning to its owner.
             UnityEngine.Object.DestroyImmediate(buzzsawProj.GetComponent<BoomerangProjectile>());
-            SimpleBounceProjectile boomeShootaProj = buzzsawProj.AddComponent<SimpleBounceProjectile>();
+            SimpleBounceProjectile bounceProjectile = buzzsawProj.AddComponent<SimpleBounceProjectile>();
             // 3 s at 65 units/s means up to 195 units of travel before it expires.
-            boomeShootaProj.lifetime = 3;
-            boomeShootaProj.desiredForwardSpeed = 65;
-            boomeShootaProj.updateAfterFiring = true;
-            boomeShootaProj.lifetimeExpiredEffect = GetAssetPaths.Load<GameObject>(AssetLibrary.GameObject.SawmerangImpact);
-            boomeShootaProj.worldImpactSpark = GetAssetPaths.Load <GameObject>(AssetLibrary.GameObject.SawmerangImpact);
+            bounceProjectile.lifetime = 3;
+            bounceProjectile.desiredForwardSpeed = 65;
+            bounceProjectile.updateAfterFiring = true;
+            bounceProjectile.lifetimeExpiredEffect = GetAssetPaths.Load<GameObject>(AssetLibrary.GameObject.SawmerangImpact);
+            bounceProjectile.worldImpactSpark = GetAssetPaths.Load <GameObject>(AssetLibrary.GameObject.SawmerangImpact);
             // With the damage zone gone, hits come only from the overlap attack, at 1x the
             // projectile's damage.
             UnityEngine.Object.DestroyImmediate(buzzsawProj.GetComponent<ProjectileDotZone>());
@@ -168,8 +168,8 @@ namespace RainstormRefinery.Survivors.MulT
             {
                 // The push goes against the aim and scales with mass, so every body gets the same
                 // velocity change. It is halved on the ground, for example 5 × 0.5 = 2.5 × mass.
-                float num = BuzzsawEndlag.selfForce * (self.characterMotor.isGrounded ? 0.5f : 1f) * self.characterMotor.mass;
-                self.characterMotor.ApplyForce(-aimRay.direction * num, false, false);
+                float pushForce = BuzzsawEndlag.selfForce * (self.characterMotor.isGrounded ? 0.5f : 1f) * self.characterMotor.mass;
+                self.characterMotor.ApplyForce(-aimRay.direction * pushForce, false, false);
             }
         }
         /// <summary>
