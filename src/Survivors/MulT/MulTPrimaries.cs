@@ -20,8 +20,8 @@ namespace RainstormRefinery.Survivors.MulT
 
         private void RebarPuncher()
         {
-            ToolbotWeaponSkillDef m = GetAssetPaths.Load<ToolbotWeaponSkillDef>(AssetLibrary.ToolbotWeaponSkillDef.ToolbotBodyFireSpear);
-            m.skillDescriptionToken += "_REFINERY";
+            ToolbotWeaponSkillDef rebarPuncher = GetAssetPaths.Load<ToolbotWeaponSkillDef>(AssetLibrary.ToolbotWeaponSkillDef.ToolbotBodyFireSpear);
+            rebarPuncher.skillDescriptionToken += "_REFINERY";
 
             // 7.5 is 750% of base damage per spear.
             SetAddressableEntityStateField("RoR2/Base/Toolbot/EntityStates.Toolbot.FireSpear.asset", "damageCoefficient", "7.5");
@@ -29,9 +29,9 @@ namespace RainstormRefinery.Survivors.MulT
 
         private void ScrapLauncher()
         {
-            ToolbotWeaponSkillDef m = GetAssetPaths.Load<ToolbotWeaponSkillDef>(AssetLibrary.ToolbotWeaponSkillDef.ToolbotBodyFireGrenadeLauncher);
+            ToolbotWeaponSkillDef scrapLauncher = GetAssetPaths.Load<ToolbotWeaponSkillDef>(AssetLibrary.ToolbotWeaponSkillDef.ToolbotBodyFireGrenadeLauncher);
             // Restocking now speeds up with attack speed.
-            m.attackSpeedBuffsRestockSpeed = true;
+            scrapLauncher.attackSpeedBuffsRestockSpeed = true;
 
             GameObject GrenadeLauncherProjectile = GetAssetPaths.Load<GameObject>(AssetLibrary.GameObject.ToolbotGrenadeLauncherProjectile);
             ProjectileSimple projectileSimple = GrenadeLauncherProjectile.GetComponent<ProjectileSimple>();
