@@ -24,9 +24,9 @@ namespace RainstormRefinery.Survivors.MulT
             new PowerMode();
 
             #region Stats
-            GameObject Rob2 = GetAssetPaths.Load<GameObject>(AssetLibrary.GameObject.ToolbotBody);
+            GameObject toolbotBodyPrefab = GetAssetPaths.Load<GameObject>(AssetLibrary.GameObject.ToolbotBody);
             
-            CharacterBody ToolbotBody = Rob2.GetComponent<CharacterBody>();
+            CharacterBody ToolbotBody = toolbotBodyPrefab.GetComponent<CharacterBody>();
             // Overwrites the body's acceleration outright.
             ToolbotBody.baseAcceleration = 80;
             #endregion
