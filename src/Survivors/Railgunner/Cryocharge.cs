@@ -12,18 +12,18 @@ namespace RainstormRefinery.Survivors.Railgunner
     { 
         public Cryocharge()
         {
-            RailgunSkillDef m = GetAssetPaths.Load<RailgunSkillDef>(AssetLibrary.RailgunSkillDef.RailgunnerBodyChargeSnipeCryo);
-            m.skillDescriptionToken += "_REFINERY";
+            RailgunSkillDef chargeSkillDef = GetAssetPaths.Load<RailgunSkillDef>(AssetLibrary.RailgunSkillDef.RailgunnerBodyChargeSnipeCryo);
+            chargeSkillDef.skillDescriptionToken += "_REFINERY";
 
-            RailgunSkillDef r = GetAssetPaths.Load<RailgunSkillDef>(AssetLibrary.RailgunSkillDef.RailgunnerBodyFireSnipeCryo);
-            r.skillDescriptionToken += "_REFINERY";
+            RailgunSkillDef fireSkillDef = GetAssetPaths.Load<RailgunSkillDef>(AssetLibrary.RailgunSkillDef.RailgunnerBodyFireSnipeCryo);
+            fireSkillDef.skillDescriptionToken += "_REFINERY";
             // A coefficient of 16 is 1600% of base damage.
             SetAddressableEntityStateField("RoR2/DLC1/Railgunner/EntityStates.Railgunner.Weapon.FireSnipeCryo.asset", "damageCoefficient", "16");
 
-            m.cancelSprintingOnActivation = false;
+            chargeSkillDef.cancelSprintingOnActivation = false;
             // Charging no longer cancels sprint, and the cooldown waits until the skill ends
             // instead of starting on activation.
-            m.beginSkillCooldownOnSkillEnd = true;
+            chargeSkillDef.beginSkillCooldownOnSkillEnd = true;
         }
     }
 }
