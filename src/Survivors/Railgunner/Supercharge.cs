@@ -12,20 +12,20 @@ namespace RainstormRefinery.Survivors.Railgunner
     {
         public Supercharge()
         {
-            RailgunSkillDef m = GetAssetPaths.Load<RailgunSkillDef>(AssetLibrary.RailgunSkillDef.RailgunnerBodyChargeSnipeSuper);
-            m.skillDescriptionToken += "_REFINERY";
+            RailgunSkillDef chargeSkillDef = GetAssetPaths.Load<RailgunSkillDef>(AssetLibrary.RailgunSkillDef.RailgunnerBodyChargeSnipeSuper);
+            chargeSkillDef.skillDescriptionToken += "_REFINERY";
 
-            RailgunSkillDef f = GetAssetPaths.Load<RailgunSkillDef>(AssetLibrary.RailgunSkillDef.RailgunnerBodyFireSnipeSuper);
-            f.skillDescriptionToken += "_REFINERY";
+            RailgunSkillDef fireSkillDef = GetAssetPaths.Load<RailgunSkillDef>(AssetLibrary.RailgunSkillDef.RailgunnerBodyFireSnipeSuper);
+            fireSkillDef.skillDescriptionToken += "_REFINERY";
 
             // 32 is 3200% of base damage.
             SetAddressableEntityStateField("RoR2/DLC1/Railgunner/EntityStates.Railgunner.Weapon.FireSnipeSuper.asset", "damageCoefficient", "32");
             // Every entry into the Backpack.Offline state now uses a base duration of 3.
             SetAddressableEntityStateField("RoR2/DLC1/Railgunner/EntityStates.Railgunner.Backpack.Offline.asset", "baseDuration", "3");
 
-            m.cancelSprintingOnActivation = false;
+            chargeSkillDef.cancelSprintingOnActivation = false;
             // Charging no longer cancels sprint, and the cooldown waits until the skill ends.
-            m.beginSkillCooldownOnSkillEnd = true;
+            chargeSkillDef.beginSkillCooldownOnSkillEnd = true;
         }
     }
 }
