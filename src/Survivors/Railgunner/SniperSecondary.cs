@@ -11,23 +11,23 @@ namespace RainstormRefinery.Survivors.Railgunner
     {
         public SniperSecondary()
         {
-            RailgunSkillDef h = GetAssetPaths.Load<RailgunSkillDef>(AssetLibrary.RailgunSkillDef.RailgunnerBodyScopeHeavy);
-            h.isCombatSkill = false;
-            h.skillDescriptionToken += "_REFINERY";
+            RailgunSkillDef heavyScopeSkillDef = GetAssetPaths.Load<RailgunSkillDef>(AssetLibrary.RailgunSkillDef.RailgunnerBodyScopeHeavy);
+            heavyScopeSkillDef.isCombatSkill = false;
+            heavyScopeSkillDef.skillDescriptionToken += "_REFINERY";
             // Replaces the whole keyword list, so any keywords the skill listed before are
             // dropped.
-            h.keywordTokens = new string[] { "KEYWORD_ACTIVERELOAD_REFINERY" };
+            heavyScopeSkillDef.keywordTokens = new string[] { "KEYWORD_ACTIVERELOAD_REFINERY" };
 
-            RailgunSkillDef f = GetAssetPaths.Load<RailgunSkillDef>(AssetLibrary.RailgunSkillDef.RailgunnerBodyFireSnipeHeavy);
-            f.skillDescriptionToken += "_REFINERY";
+            RailgunSkillDef fireHeavySkillDef = GetAssetPaths.Load<RailgunSkillDef>(AssetLibrary.RailgunSkillDef.RailgunnerBodyFireSnipeHeavy);
+            fireHeavySkillDef.skillDescriptionToken += "_REFINERY";
 
-            RailgunSkillDef m = GetAssetPaths.Load<RailgunSkillDef>(AssetLibrary.RailgunSkillDef.RailgunnerBodyScopeLight);
+            RailgunSkillDef lightScopeSkillDef = GetAssetPaths.Load<RailgunSkillDef>(AssetLibrary.RailgunSkillDef.RailgunnerBodyScopeLight);
             // Only the light scope's combat flag changes; its description token stays as it was.
-            m.isCombatSkill = false;
+            lightScopeSkillDef.isCombatSkill = false;
 
-            SkillDef r = GetAssetPaths.Load<SkillDef>(AssetLibrary.SkillDef.RailgunnerBodyActiveReload);
-            r.isCombatSkill = false;
-            r.skillDescriptionToken += "_REFINERY";
+            SkillDef activeReloadSkillDef = GetAssetPaths.Load<SkillDef>(AssetLibrary.SkillDef.RailgunnerBodyActiveReload);
+            activeReloadSkillDef.isCombatSkill = false;
+            activeReloadSkillDef.skillDescriptionToken += "_REFINERY";
 
             // Both values go into shared state assets, so every use of these states is affected. 8
             // is 800% of base damage.
