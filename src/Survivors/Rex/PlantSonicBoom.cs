@@ -19,12 +19,12 @@ namespace RainstormRefinery.Survivors.Rex
         /// </summary>
         public PlantSonicBoom()
         {
-            SkillDef s = GetAssetPaths.Load<SkillDef>(AssetLibrary.SkillDef.TreebotBodyPlantSonicBoom);
+            SkillDef plantSonicBoomSkill = GetAssetPaths.Load<SkillDef>(AssetLibrary.SkillDef.TreebotBodyPlantSonicBoom);
             // The skill now reads its description from the token with this suffix, so that token
             // needs its own language entry.
-            s.skillDescriptionToken += "_REFINERY";
+            plantSonicBoomSkill.skillDescriptionToken += "_REFINERY";
 
-            s.isCombatSkill = false;
+            plantSonicBoomSkill.isCombatSkill = false;
 
             // Fraction of health paid per use: 0.15 is 15%.
             SneedUtils.SetAddressableEntityStateField("RoR2/Base/Treebot/EntityStates.Treebot.Weapon.FirePlantSonicBoom.asset", "healthCostFraction", "0.15");
