@@ -15,8 +15,8 @@ namespace RainstormRefinery.Survivors.Rex
     {
         public SeedBarrage()
         {
-            SkillDef d = GetAssetPaths.Load<SkillDef>(AssetLibrary.SkillDef.TreebotBodyAimMortar2);
-            d.skillDescriptionToken += "_REFINERY";
+            SkillDef seedBarrageSkill = GetAssetPaths.Load<SkillDef>(AssetLibrary.SkillDef.TreebotBodyAimMortar2);
+            seedBarrageSkill.skillDescriptionToken += "_REFINERY";
 
             // Fraction of health paid per shot: 0.1 is 10%.
             SetAddressableEntityStateField("RoR2/Base/Treebot/EntityStates.Treebot.Weapon.AimMortar2.asset", "healthCostFraction", "0.1");
