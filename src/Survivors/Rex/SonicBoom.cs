@@ -13,8 +13,8 @@ namespace RainstormRefinery.Survivors.Rex
             // 6.
             SetAddressableEntityStateField("RoR2/Base/Treebot/EntityStates.Treebot.Weapon.FireSonicBoom.asset", "slowDuration", "6");
 
-            SkillDef m = GetAssetPaths.Load<SkillDef>(AssetLibrary.SkillDef.TreebotBodySonicBoom);
-            m.isCombatSkill = false;
+            SkillDef sonicBoomSkill = GetAssetPaths.Load<SkillDef>(AssetLibrary.SkillDef.TreebotBodySonicBoom);
+            sonicBoomSkill.isCombatSkill = false;
         }
     }
 }
