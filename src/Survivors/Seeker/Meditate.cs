@@ -16,12 +16,12 @@ namespace RainstormRefinery.Survivors.Seeker
         {
             // The "_REFINERY" suffix is appended to the existing token, so the suffixed token must
             // exist in the language files.
-            var GOATED = GetAssetPaths.Load<SkillDef>(AssetLibrary.SkillDef.SeekerBodyMeditate);
+            var meditateSkillDef = GetAssetPaths.Load<SkillDef>(AssetLibrary.SkillDef.SeekerBodyMeditate);
 
-            GOATED.skillDescriptionToken += "_REFINERY";
-            GOATED.keywordTokens = new string[] { "SEEKER_SPECIAL_TRANQUILITY_DESCRIPTION_REFINERY",
+            meditateSkillDef.skillDescriptionToken += "_REFINERY";
+            meditateSkillDef.keywordTokens = new string[] { "SEEKER_SPECIAL_TRANQUILITY_DESCRIPTION_REFINERY",
                                               "SEEKER_SPECIAL_MEDITATE_KEYWORD" };
-            GOATED.isCombatSkill = false; //apparently this makes a skill black out everywhere
+            meditateSkillDef.isCombatSkill = false; //apparently this makes a skill black out everywhere
 
             TordetroUtils.SetAddressableEntityStateField("RoR2/DLC2/Seeker/EntityStates.Seeker.Meditate.asset", "blastProcCoefficient", "2");
             TordetroUtils.SetAddressableEntityStateField("RoR2/DLC2/Seeker/EntityStates.Seeker.Meditate.asset", "damageCoefficient", "9"); //12 seconds to reach 108, with the half abilities used having no cd
