@@ -19,11 +19,11 @@ namespace RainstormRefinery.Survivors.Seeker
         {
             // The description token gains the "_REFINERY" suffix, which needs a matching localized
             // string. Recharge is 9 s.
-            var GOATED = GetAssetPaths.Load<SkillDef>(AssetLibrary.SkillDef.SeekerPalmBlast);
+            var palmBlastSkillDef = GetAssetPaths.Load<SkillDef>(AssetLibrary.SkillDef.SeekerPalmBlast);
 
-            GOATED.skillDescriptionToken += "_REFINERY";
-            GOATED.keywordTokens = new string[] { "SEEKER_SPECIAL_ALT1_TRANQUILITY_DESCRIPTION_REFINERY"};
-            GOATED.baseRechargeInterval = 9f;
+            palmBlastSkillDef.skillDescriptionToken += "_REFINERY";
+            palmBlastSkillDef.keywordTokens = new string[] { "SEEKER_SPECIAL_ALT1_TRANQUILITY_DESCRIPTION_REFINERY"};
+            palmBlastSkillDef.baseRechargeInterval = 9f;
 
             // Damage and ally healing are set on the shared projectile prefabs, so every spawned
             // blast uses these values.
