@@ -12,12 +12,12 @@ namespace RainstormRefinery.Survivors.Seeker
     {
         public ReprieveTweaks()
         {
-            var GOATED = GetAssetPaths.Load<SkillDef>(AssetLibrary.SkillDef.SeekerBodyReprieve);
+            var reprieveSkillDef = GetAssetPaths.Load<SkillDef>(AssetLibrary.SkillDef.SeekerBodyReprieve);
 
-            GOATED.skillDescriptionToken += "_REFINERY";
-            GOATED.keywordTokens = new string[] { "SEEKER_UTILITY_ALT1_TRANQUILITY_DESCRIPTION"};
-            GOATED.isCombatSkill = false; //reprieve disappears in the skill tooltip, wtf? this is where palm blast/meditate is
-            GOATED.baseRechargeInterval = 10f;
+            reprieveSkillDef.skillDescriptionToken += "_REFINERY";
+            reprieveSkillDef.keywordTokens = new string[] { "SEEKER_UTILITY_ALT1_TRANQUILITY_DESCRIPTION"};
+            reprieveSkillDef.isCombatSkill = false; //reprieve disappears in the skill tooltip, wtf? this is where palm blast/meditate is
+            reprieveSkillDef.baseRechargeInterval = 10f;
 
             ReprieveVehicle reprieveVehicle = GetAssetPaths.Load<GameObject>(AssetLibrary.GameObject.ReprieveVehicle).GetComponent<ReprieveVehicle>();
             reprieveVehicle.startingSpeedBoost = 1f; //start at seeker baseMoveSpeed + this
