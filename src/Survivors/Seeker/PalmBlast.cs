@@ -74,7 +74,7 @@ namespace RainstormRefinery.Survivors.Seeker
                     result = true;
 
                     // Barrier is applied only while the projectile still has an owner.
-                    if ((bool)self.projectileController.owner)
+                    if (self.projectileController.owner)
                     {
                         self.projectileController.owner.GetComponent<HealthComponent>().AddBarrierAuthority(self.ownerBody.maxHealth * self.barrierPercent);
                     }
