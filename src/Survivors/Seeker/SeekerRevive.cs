@@ -196,24 +196,24 @@ namespace RainstormRefinery.Survivors.Seeker
             if (!master.seekerRevivedOnce)
             {
                 // Collects only connected players whose masters are dead and out of lives.
-                ArrayList arrayList = new ArrayList();
+                ArrayList deadPlayerMasters = new ArrayList();
                 foreach (PlayerCharacterMasterController playerCharacterMasterController in PlayerCharacterMasterController.instances)
                 {
                     if (!(playerCharacterMasterController == null) && playerCharacterMasterController.isConnected)
                     {
-                        CharacterMaster isPlayerDead = playerCharacterMasterController.master;
-                        if (isPlayerDead.IsDeadAndOutOfLivesServer())
+                        CharacterMaster playerMaster = playerCharacterMasterController.master;
+                        if (playerMaster.IsDeadAndOutOfLivesServer())
                         {
-                            arrayList.Add(isPlayerDead);
+                            deadPlayerMasters.Add(playerMaster);
                         }
                     }
                 }
-                if (arrayList.Count > 0)
+                if (deadPlayerMasters.Count > 0)
                 {
                     // The int overload of Random.Range excludes its maximum, so the index is
                     // always 0 to Count - 1.
-                    CharacterMaster component = (CharacterMaster)arrayList[UnityEngine.Random.Range(0, arrayList.Count)];
-                    Vector3 deathFootPosition = component.deathFootPosition;
+                    CharacterMaster revivedMaster = (CharacterMaster)deadPlayerMasters[UnityEngine.Random.Range(0, deadPlayerMasters.Count)];
+                    Vector3 deathFootPosition = revivedMaster.deathFootPosition;
                     // If the death spot is out of bounds, a new spot is used with a random offset.
                     // The upward offset is at least 0.5.
                     if (!self.IsPositionWithinBounds(deathFootPosition))
@@ -223,9 +223,9 @@ namespace RainstormRefinery.Survivors.Seeker
                         deathFootPosition.x += global::UnityEngine.Random.Range(-self.randomDistanceForPlayerRespawn.x, self.randomDistanceForPlayerRespawn.x);
                         deathFootPosition.z += global::UnityEngine.Random.Range(-self.randomDistanceForPlayerRespawn.z, self.randomDistanceForPlayerRespawn.z);
                     }
-                    component.Respawn(deathFootPosition, global::UnityEngine.Quaternion.Euler(0f, global::UnityEngine.Random.Range(0f, 360f), 0f), true);
+                    revivedMaster.Respawn(deathFootPosition, global::UnityEngine.Quaternion.Euler(0f, global::UnityEngine.Random.Range(0f, 360f), 0f), true);
 
-                    CharacterBody body = component.GetBody();
+                    CharacterBody body = revivedMaster.GetBody();
                     if (body)
                     {
                         // Three seconds of immunity after respawn.
@@ -239,10 +239,10 @@ namespace RainstormRefinery.Survivors.Seeker
                             stateMachine.initialStateType = stateMachine.mainStateType;
                         }
 
-                        GameObject original4 = LegacyResourcesAPI.Load<GameObject>("Prefabs/NetworkedObjects/TeleporterHealNovaPulse");
-                        if (original4)
+                        GameObject healNovaPrefab = LegacyResourcesAPI.Load<GameObject>("Prefabs/NetworkedObjects/TeleporterHealNovaPulse");
+                        if (healNovaPrefab)
                         {
-                            EffectManager.SpawnEffect(original4, new EffectData
+                            EffectManager.SpawnEffect(healNovaPrefab, new EffectData
                             {
                                 origin = deathFootPosition,
                                 rotation = body.transform.rotation
