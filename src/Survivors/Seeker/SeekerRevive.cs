@@ -51,7 +51,7 @@ namespace RainstormRefinery.Survivors.Seeker
                 // Adds at most one stack per call, and only while the stack count is below the
                 // gate. For example, gate 3 with 2 stacks gains a third stack; with 3 stacks it
                 // gains none.
-                if (self.characterBody.GetBuffCount(DLC2Content.Buffs.ChakraBuff.buffIndex) < (int)chakraGate)
+                if (self.characterBody.GetBuffCount(DLC2Content.Buffs.ChakraBuff.buffIndex) < chakraGate)
                 {
                     self.characterBody.AddBuff(DLC2Content.Buffs.ChakraBuff.buffIndex);
                 }
@@ -182,7 +182,7 @@ namespace RainstormRefinery.Survivors.Seeker
                 // This relies on the two instructions after the load leaving exactly one value on
                 // the stack. That value is popped and replaced with 0.
                 c.Emit(OpCodes.Pop);
-                c.Emit(OpCodes.Ldc_I4, (int)0);
+                c.Emit(OpCodes.Ldc_I4, 0);
             }
         }
 
