@@ -617,7 +617,7 @@ namespace RainstormRefinery.Survivors.Chef
             #endregion
 
             #region Charging RolyPoly
-            private float gearToChargeProgress = 0.3f;
+            private float gearToChargeProgress = FIRST_CHARGE_TRESHOLD;
             bool hasBoost = false;
             private void StartChargeRolyPoly()
             {
