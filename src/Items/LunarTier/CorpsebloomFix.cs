@@ -24,7 +24,7 @@ namespace RainstormRefinery.Items.LunarTier
         /// </summary>
         private float CorpsebloomHealingFix(On.RoR2.HealthComponent.orig_Heal orig, HealthComponent self, float amount, ProcChainMask procChainMask, bool nonRegen)
         {
-            if (NetworkServer.active && (bool)(UnityEngine.Object)self.repeatHealComponent
+            if (NetworkServer.active && self.repeatHealComponent
                 && nonRegen && !procChainMask.HasProc(ProcType.RepeatHeal))
             {
                 self.repeatHealComponent.AddReserve(amount * (1+self.itemCounts.repeatHeal), procChainMask);
