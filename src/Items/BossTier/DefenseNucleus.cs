@@ -50,7 +50,7 @@ namespace RainstormRefinery.Items.BossTier
 				// ProjectileSpawnMaster request is returned untouched.
 				if (self.spawnCard == constructSpawnCard)
 				{
-					if ((bool)ownerBody && (bool)ownerBody.master && (bool)ownerBody.master.inventory)
+					if (ownerBody && ownerBody.master && ownerBody.master.inventory)
 					{
 						// The stack count is read when the request is built, so later inventory
 						// changes do not affect this spawn.
