@@ -87,19 +87,19 @@ namespace RainstormRefinery.Items.BossTier
 			}
 			// The first AI master whose body prefab matches is used. If none matches, no ghost is
 			// made.
-			CharacterMaster characterMaster = MasterCatalog.allAiMasters.FirstOrDefault((CharacterMaster master) => master.bodyPrefab == bodyPrefab);
-			if (!characterMaster)
+			CharacterMaster aiMasterPrefab = MasterCatalog.allAiMasters.FirstOrDefault((CharacterMaster master) => master.bodyPrefab == bodyPrefab);
+			if (!aiMasterPrefab)
 			{
 				return null;
 			}
 			MasterSummon masterSummon = new MasterSummon
 			{
-				masterPrefab = characterMaster.gameObject,
+				masterPrefab = aiMasterPrefab.gameObject,
 				ignoreTeamMemberLimit = false,
 				position = targetBody.footPosition
 			};
-			CharacterDirection component = targetBody.GetComponent<CharacterDirection>();
-			masterSummon.rotation = ((bool)component ? Quaternion.Euler(0f, component.yaw, 0f) : targetBody.transform.rotation);
+			CharacterDirection characterDirection = targetBody.GetComponent<CharacterDirection>();
+			masterSummon.rotation = ((bool)characterDirection ? Quaternion.Euler(0f, characterDirection.yaw, 0f) : targetBody.transform.rotation);
 			masterSummon.summonerBodyObject = (ownerBody ? ownerBody.gameObject : null);
 			masterSummon.inventoryToCopy = targetBody.inventory;
 			masterSummon.useAmbientLevel = null;
@@ -111,23 +111,23 @@ namespace RainstormRefinery.Items.BossTier
 				// adds 50.
 				newMaster.inventory.GiveItemPermanent(RoR2Content.Items.BoostDamage, 50 * itemCount - 10);
 			});
-			CharacterMaster characterMaster2 = masterSummon.Perform();
-			if (!characterMaster2)
+			CharacterMaster ghostMaster = masterSummon.Perform();
+			if (!ghostMaster)
 			{
 				return null;
 			}
 
-			CharacterBody characterBody = characterMaster2.GetBody();
-			if (characterBody)
+			CharacterBody ghostBody = ghostMaster.GetBody();
+			if (ghostBody)
 			{
-				EntityStateMachine[] array = characterBody.GetComponents<EntityStateMachine>();
-				foreach (EntityStateMachine entityStateMachine in array)
+				EntityStateMachine[] stateMachines = ghostBody.GetComponents<EntityStateMachine>();
+				foreach (EntityStateMachine entityStateMachine in stateMachines)
 				{
 					// Each state machine's initial state is set to its main state.
 					entityStateMachine.initialStateType = entityStateMachine.mainStateType;
 				}
 			}
-			return characterBody;
+			return ghostBody;
 		}
 
 		private void ModifyGhostCreation(ILContext il)
