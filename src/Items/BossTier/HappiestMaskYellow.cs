@@ -99,7 +99,7 @@ namespace RainstormRefinery.Items.BossTier
 				position = targetBody.footPosition
 			};
 			CharacterDirection characterDirection = targetBody.GetComponent<CharacterDirection>();
-			masterSummon.rotation = ((bool)characterDirection ? Quaternion.Euler(0f, characterDirection.yaw, 0f) : targetBody.transform.rotation);
+			masterSummon.rotation = (characterDirection ? Quaternion.Euler(0f, characterDirection.yaw, 0f) : targetBody.transform.rotation);
 			masterSummon.summonerBodyObject = (ownerBody ? ownerBody.gameObject : null);
 			masterSummon.inventoryToCopy = targetBody.inventory;
 			masterSummon.useAmbientLevel = null;
