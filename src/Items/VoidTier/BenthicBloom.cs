@@ -51,26 +51,26 @@ namespace RainstormRefinery.Items.VoidTier
 
         private int TransformItems(CharacterMaster self, ItemTier tier, int transformCount)
         {
-            List<PickupIndex> list = null;
+            List<PickupIndex> candidates = null;
             switch (tier)
             {
                 case ItemTier.Tier1:
-                    // Each tier maps to the next tier's drop list. Any other tier leaves list null
-                    // and returns 0.
-                    list = new List<PickupIndex>(Run.instance.availableTier2DropList);
+                    // Each tier maps to the next tier's drop list. Any other tier leaves candidates
+                    // null and returns 0.
+                    candidates = new List<PickupIndex>(Run.instance.availableTier2DropList);
                     break;
                 case ItemTier.Tier2:
-                    list = new List<PickupIndex>(Run.instance.availableTier3DropList);
+                    candidates = new List<PickupIndex>(Run.instance.availableTier3DropList);
                     break;
             }
-            if (list == null || list.Count == 0)
+            if (candidates == null || candidates.Count == 0)
             {
                 return 0;
             }
             // Each permanent copy is added once, so items with more stacks are likelier to be
             // chosen after the shuffle; temporary stacks are not counted.
             List<ItemIndex> itemAcquisitionOrder = new(self.inventory.itemAcquisitionOrder);
-            List<ItemIndex> list2 = new();
+            List<ItemIndex> ownedItems = new();
             foreach (ItemIndex itemIndex in itemAcquisitionOrder)
             {
                 ItemDef itemDef = ItemCatalog.GetItemDef(itemIndex);
@@ -79,81 +79,81 @@ namespace RainstormRefinery.Items.VoidTier
                     int itemCountPermanent = self.inventory.GetItemCountPermanent(itemIndex);
                     for (int i = 0; i < itemCountPermanent; i++)
                     {
-                        list2.Add(itemIndex);
+                        ownedItems.Add(itemIndex);
                     }
                 }
             }
-            Util.ShuffleList(list2, self.cloverVoidRng);
-            int num = 0;
-            for (int j = 0; j < list2.Count; j++)
+            Util.ShuffleList(ownedItems, self.cloverVoidRng);
+            int transformedCount = 0;
+            for (int j = 0; j < ownedItems.Count; j++)
             {
-                if (num >= transformCount)
+                if (transformedCount >= transformCount)
                 {
                     break;
                 }
-                ItemDef def = ItemCatalog.GetItemDef(list2[j]);
-                ItemDef itemDef2 = null;
+                ItemDef def = ItemCatalog.GetItemDef(ownedItems[j]);
+                ItemDef newItemDef = null;
                 // Shuffling first makes the order among equally matching candidates random, since
                 // the sort ranks only by tag match.
-                Util.ShuffleList(list, self.cloverVoidRng);
+                Util.ShuffleList(candidates, self.cloverVoidRng);
                 // Each side scores at most 1, because the counters stop after the first shared
-                // tag, so any overlap ranks the same. num3 - num2 is negative when only lhs
-                // matches, which puts matching candidates first.
-                list.Sort((PickupIndex lhs, PickupIndex rhs) => {
-                    int num2 = 0;
-                    int num3 = 0;
+                // tag, so any overlap ranks the same. rhsMatches - lhsMatches is negative when only
+                // lhs matches, which puts matching candidates first.
+                candidates.Sort((PickupIndex lhs, PickupIndex rhs) => {
+                    int lhsMatches = 0;
+                    int rhsMatches = 0;
 
                     var currItem = ItemCatalog.GetItemDef(PickupCatalog.GetPickupDef(lhs).itemIndex);
                     var newItem = ItemCatalog.GetItemDef(PickupCatalog.GetPickupDef(rhs).itemIndex);
 
                     if (def.ContainsTag(ItemTag.Damage))
                     {
-                        if (currItem.ContainsTag(ItemTag.Damage) && num2 == 0)
+                        if (currItem.ContainsTag(ItemTag.Damage) && lhsMatches == 0)
                         {
-                            num2++;
+                            lhsMatches++;
                         }
-                        if (newItem.ContainsTag(ItemTag.Damage) && num3 == 0)
+                        if (newItem.ContainsTag(ItemTag.Damage) && rhsMatches == 0)
                         {
-                            num3++;
+                            rhsMatches++;
                         }
                     }
 
                     if (def.ContainsTag(ItemTag.Healing))
                     {
-                        if (currItem.ContainsTag(ItemTag.Healing) && num2 == 0)
+                        if (currItem.ContainsTag(ItemTag.Healing) && lhsMatches == 0)
                         {
-                            num2++;
+                            lhsMatches++;
                         }
-                        if (newItem.ContainsTag(ItemTag.Healing) && num3 == 0)
+                        if (newItem.ContainsTag(ItemTag.Healing) && rhsMatches == 0)
                         {
-                            num3++;
+                            rhsMatches++;
                         }
                     }
 
                     if (def.ContainsTag(ItemTag.Utility))
                     {
-                        if (currItem.ContainsTag(ItemTag.Utility) && num2 == 0)
+                        if (currItem.ContainsTag(ItemTag.Utility) && lhsMatches == 0)
                         {
-                            num2++;
+                            lhsMatches++;
                         }
-                        if (newItem.ContainsTag(ItemTag.Utility) && num3 == 0)
+                        if (newItem.ContainsTag(ItemTag.Utility) && rhsMatches == 0)
                         {
-                            num3++;
+                            rhsMatches++;
                         }
                     }
 
-                    return num3 - num2;
+                    return rhsMatches - lhsMatches;
                 });
-                itemDef2 = ItemCatalog.GetItemDef(PickupCatalog.GetPickupDef(list[0]).itemIndex);
-                if (itemDef2 != null)
+                newItemDef = ItemCatalog.GetItemDef(PickupCatalog.GetPickupDef(candidates[0]).itemIndex);
+                if (newItemDef != null)
                 {
                     // Counted before TryTransform runs. Each pass moves at most one copy and
                     // excludes temp items.
-                    num++;
+                    transformedCount++;
                     Inventory.ItemTransformation itemTransformation = new()
                     {
                         originalItemIndex = def.itemIndex,
-                        newItemIndex = itemDef2.itemIndex,
+                        newItemIndex = newItemDef.itemIndex,
                         allowWhenDisabled = true,
                         maxToTransform = 1,
                         forbidTempItems = true,
@@ -163,7 +163,7 @@ namespace RainstormRefinery.Items.VoidTier
                     itemTransformation.TryTransform(self.inventory, out tryTransformResult);
                 }
             }
-            return num;
+            return transformedCount;
         }
     }
 }
