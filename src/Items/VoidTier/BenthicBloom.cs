@@ -74,7 +74,7 @@ namespace RainstormRefinery.Items.VoidTier
             foreach (ItemIndex itemIndex in itemAcquisitionOrder)
             {
                 ItemDef itemDef = ItemCatalog.GetItemDef(itemIndex);
-                if ((bool)itemDef && itemDef.tier == tier)
+                if (itemDef && itemDef.tier == tier)
                 {
                     int itemCountPermanent = self.inventory.GetItemCountPermanent(itemIndex);
                     for (int i = 0; i < itemCountPermanent; i++)
