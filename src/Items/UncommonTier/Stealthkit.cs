@@ -54,16 +54,16 @@ namespace RainstormRefinery.Items.UncommonTier
                         {
                             return;
                         }
-                        float num = combinedHealthBeforeDamage - self.combinedHealth;
-                        float num2 = num / self.fullCombinedHealth;
+                        float healthLost = combinedHealthBeforeDamage - self.combinedHealth;
+                        float damageFraction = healthLost / self.fullCombinedHealth;
                         // The raw damage is used when it exceeds the health actually lost.
-                        num2 = Mathf.Max(num2, damageInfo.damage / self.fullCombinedHealth);
+                        damageFraction = Mathf.Max(damageFraction, damageInfo.damage / self.fullCombinedHealth);
                         int itemCountEffective = inventory.GetItemCountEffective(RoR2Content.Items.Phasing);
-                        if (num2 > 0f && itemCountEffective > 0)
+                        if (damageFraction > 0f && itemCountEffective > 0)
                         {
                             // Example: losing 15% of combined health gives 5 + 95 * (0.15 / 75) =
                             // 5.19%.
-                            float chance = 5f + 95f * (num2 / 75f);
+                            float chance = 5f + 95f * (damageFraction / 75f);
                             if (Util.CheckRoll(chance, self.body.master))
                             {
                                 // One stack gives 4 seconds, two give 6.
