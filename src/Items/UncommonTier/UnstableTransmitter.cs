@@ -132,9 +132,9 @@ namespace RainstormRefinery.Items.UncommonTier
             // orig runs first, so the cooldown starts only once the orb is gone.
             orig(self);
 
-            // One stack gives num 0; each extra stack adds 0.1 to the hyperbolic input.
-            float num = self.itemCount - 1;
-            float duration = UnstableTransmitter.unstableTransmitterCooldown * (1f - Util.Hyperbolic(num * 0.1f));
+            // One stack gives extraStacks 0; each extra stack adds 0.1 to the hyperbolic input.
+            float extraStacks = self.itemCount - 1;
+            float duration = UnstableTransmitter.unstableTransmitterCooldown * (1f - Util.Hyperbolic(extraStacks * 0.1f));
 
             self.body.AddTimedBuff(
                 DLC2Content.Buffs.TeleportOnLowHealthCooldown,
