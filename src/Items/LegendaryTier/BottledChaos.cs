@@ -31,13 +31,13 @@ namespace RainstormRefinery.Items.LegendaryTier
         /// </summary>
         private float BottledChaosEquipmentCooldown(On.RoR2.Inventory.orig_CalculateEquipmentCooldownScale orig, Inventory self)
         {
-            float num = orig(self);
+            float cooldownScale = orig(self);
             if (self.GetItemCountEffective(DLC1Content.Items.RandomEquipmentTrigger) > 0)
             {
-                num *= .75f;
+                cooldownScale *= .75f;
             }
 
-            return num;
+            return cooldownScale;
         }
     }
 
