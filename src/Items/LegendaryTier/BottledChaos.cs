@@ -11,9 +11,9 @@ namespace RainstormRefinery.Items.LegendaryTier
     {
         public BottledChaos()
         {
-            var ItemDef = GetAssetPaths.Load<ItemDef>(AssetLibrary.ItemDef.RandomEquipmentTrigger);
-            ItemDef.pickupToken += "_REFINERY";
-            ItemDef.descriptionToken += "_REFINERY"; 
+            var itemDef = GetAssetPaths.Load<ItemDef>(AssetLibrary.ItemDef.RandomEquipmentTrigger);
+            itemDef.pickupToken += "_REFINERY";
+            itemDef.descriptionToken += "_REFINERY"; 
 
             // These three equipments can no longer be picked by random equipment triggering.
             GetAssetPaths.Load<EquipmentDef>(AssetLibrary.EquipmentDef.PassiveHealing)
