@@ -232,16 +232,16 @@ namespace RainstormRefinery.Items.LegendaryTier
                 return;
             }
 
-            CharacterModel componentInParent = self.GetComponentInParent<CharacterModel>();
-            if (componentInParent != null)
+            CharacterModel characterModel = self.GetComponentInParent<CharacterModel>();
+            if (characterModel != null)
             {
-                CharacterBody body = componentInParent.body;
+                CharacterBody body = characterModel.body;
                 if (body != null)
                 {
-                    int value = body.GetBuffCount(SoulboundCatalyst.soulboundCatalystStack);
-                    if (value != self.lastCooldownTimer)
+                    int chargeCount = body.GetBuffCount(SoulboundCatalyst.soulboundCatalystStack);
+                    if (chargeCount != self.lastCooldownTimer)
                     {
-                        if (value > self.lastCooldownTimer)
+                        if (chargeCount > self.lastCooldownTimer)
                         {
                             // The particle list is fetched lazily and fetched again if it is empty
                             // or its first entry was destroyed.
@@ -250,14 +250,14 @@ namespace RainstormRefinery.Items.LegendaryTier
                                 self.killEffects = self.itemFollower.followerInstance.GetComponentsInChildren<ParticleSystem>();
                             }
 
-                            ParticleSystem[] array = self.killEffects;
-                            for (int i = 0; i < array.Length; i++)
+                            ParticleSystem[] killEffects = self.killEffects;
+                            for (int i = 0; i < killEffects.Length; i++)
                             {
-                                array[i].Play();
+                                killEffects[i].Play();
                             }
                         }
 
-                        self.lastCooldownTimer = value;
+                        self.lastCooldownTimer = chargeCount;
                     }
                 }
             }
@@ -270,10 +270,10 @@ namespace RainstormRefinery.Items.LegendaryTier
         private void DisableBaseCatalyst(ILContext il)
         {
             ILCursor c = new ILCursor(il);
-            bool dick = c.TryGotoNext(
+            bool success = c.TryGotoNext(
                 x => x.MatchLdsfld(typeof(RoR2.RoR2Content.Items).GetField("Talisman"))
                 );
-            if (!dick)
+            if (!success)
             {
                 Debug.LogError("RainstormRefinery.Items.LegendaryTier.SoulboundCatalyst: DisableBaseCatalyst hook failed");
                 return;
@@ -294,9 +294,9 @@ namespace RainstormRefinery.Items.LegendaryTier
                 int count = self.inventory.GetItemCountEffective(RoR2.RoR2Content.Items.Talisman);
                 if (count > 0)
                 {
-                    int num = self.characterBody.GetBuffCount(soulboundCatalystStack);
+                    int chargeCount = self.characterBody.GetBuffCount(soulboundCatalystStack);
                     // With no charges, no trigger is added.
-                    if (num > 0)
+                    if (chargeCount > 0)
                     {
                         self.characterBody.AddBuff(triggerSoulboundCatalystStack);
                     }
