@@ -46,13 +46,13 @@ namespace RainstormRefinery.Items.LegendaryTier
         private static void LimitDronePartsRecipients(ILContext il)
         {
             ILCursor c = new ILCursor(il);
-            ILLabel dickWad;
-            bool bigHit = c.TryGotoNext(
-                x => x.MatchBgtUn(out dickWad)
+            ILLabel branchTarget;
+            bool success = c.TryGotoNext(
+                x => x.MatchBgtUn(out branchTarget)
                 );
 
             // Check if the IL hook was successful
-            if (!bigHit)
+            if (!success)
             {
                 Debug.LogError("RainstormRefinery.Items.LegendaryTier.SpareDroneParts: LimitDronePartsRecipients hook failed");
                 return;
@@ -98,11 +98,11 @@ namespace RainstormRefinery.Items.LegendaryTier
         private static void FixDronePartsMissiles(ILContext il)
         {
             ILCursor c = new ILCursor(il);
-            bool dick = c.TryGotoNext(
+            bool success = c.TryGotoNext(
                 MoveType.After,
                 x => x.MatchCallOrCallvirt<CharacterBody>("get_damage")
                 );
-            if (!dick)
+            if (!success)
             {
                 Debug.LogError("RainstormRefinery.Items.LegendaryTier.SpareDroneParts: FixDronePartsMissiles hook failed");
                 return;
