@@ -126,24 +126,24 @@ namespace RainstormRefinery.Items.LegendaryTier {
         }
         // PocketICBM interactions
         private void WarBondsFireMissile(On.RoR2.BarrageOnBossBehaviour.orig_FireMissile orig, BarrageOnBossBehaviour self) {
-            int itemStack = self.body.inventory.GetItemCountEffective(DLC1Content.Items.MoreMissile);
-            CharacterBody characterBody = self.FindTargetBody();
+            int icbmCount = self.body.inventory.GetItemCountEffective(DLC1Content.Items.MoreMissile);
+            CharacterBody targetBody = self.FindTargetBody();
             // With no target found, the missiles are aimed at the holder's own position.
-            if (!characterBody) {
-                characterBody = self.body;
+            if (!targetBody) {
+                targetBody = self.body;
             }
-            float missileDamage = self.CalculateMissileDamage(characterBody);
-            missileDamage *= PocketICBM.GetMissileDamage(itemStack);
+            float missileDamage = self.CalculateMissileDamage(targetBody);
+            missileDamage *= PocketICBM.GetMissileDamage(icbmCount);
             // Targets carrying AdaptiveArmor take half damage. This also halves the extra
             // missiles, because they are derived below.
-            if (characterBody && characterBody.inventory && characterBody.inventory.GetItemCountEffective(RoR2Content.Items.AdaptiveArmor) > 0) {
+            if (targetBody && targetBody.inventory && targetBody.inventory.GetItemCountEffective(RoR2Content.Items.AdaptiveArmor) > 0) {
                 missileDamage *= 0.5f;
             }
-            Vector3 vector = self.CalculateHitPosition(characterBody.gameObject);
+            Vector3 hitPosition = self.CalculateHitPosition(targetBody.gameObject);
             FireProjectileInfo projectile = new() {
                 crit = false,
                 owner = self.gameObject,
-                position = vector + BarrageOnBossBehaviour.heightOffset,
+                position = hitPosition + BarrageOnBossBehaviour.heightOffset,
                 projectilePrefab = BarrageOnBossBehaviour.missilePrefab,
                 rotation = Util.QuaternionSafeLookRotation(Vector3.down),
                 damage = missileDamage,
@@ -155,12 +155,12 @@ namespace RainstormRefinery.Items.LegendaryTier {
             float wideSpreadDamage = missileDamage * 0.5f;
             // Starts at 1 because the first missile has already been fired. GetMissileCount
             // includes that missile.
-            for (int i = 1; i < PocketICBM.GetMissileCount(itemStack); i++) {
-                vector = CalculateHitPositionWide(self, characterBody.gameObject);
+            for (int i = 1; i < PocketICBM.GetMissileCount(icbmCount); i++) {
+                hitPosition = CalculateHitPositionWide(self, targetBody.gameObject);
                 FireProjectileInfo wideSpreadProjectile = new() {
                     crit = false,
                     owner = self.gameObject,
-                    position = vector + BarrageOnBossBehaviour.heightOffset,
+                    position = hitPosition + BarrageOnBossBehaviour.heightOffset,
                     projectilePrefab = BarrageOnBossBehaviour.missilePrefab,
                     rotation = Util.QuaternionSafeLookRotation(Vector3.down),
                     damage = wideSpreadDamage,
@@ -174,9 +174,9 @@ namespace RainstormRefinery.Items.LegendaryTier {
         /// Adds a random horizontal offset of up to 20 units around the normal hit point.
         /// </summary>
         private Vector3 CalculateHitPositionWide(BarrageOnBossBehaviour self, GameObject target) {
-            Vector3 vector = self.CalculateHitPosition(target);
-            Vector2 vector2 = UnityEngine.Random.insideUnitCircle;
-            return vector + new Vector3(vector2.x * 20f, 0f, vector2.y * 20f);
+            Vector3 hitPosition = self.CalculateHitPosition(target);
+            Vector2 randomOffset = UnityEngine.Random.insideUnitCircle;
+            return hitPosition + new Vector3(randomOffset.x * 20f, 0f, randomOffset.y * 20f);
         }
     }
 }
