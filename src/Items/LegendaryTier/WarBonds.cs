@@ -107,7 +107,7 @@ namespace RainstormRefinery.Items.LegendaryTier {
                 // so two stacks give 0.81: 100 becomes 81 after the cast truncates. Three stacks
                 // give 0.729.
                 if (self.stack > 1) {
-                    baseCost = (uint)((float)baseCost * Mathf.Pow(0.9f, (float)self.stack));
+                    baseCost = (uint)(baseCost * Mathf.Pow(0.9f, self.stack));
                 }
                 return baseCost;
             });
@@ -120,7 +120,7 @@ namespace RainstormRefinery.Items.LegendaryTier {
         /// </summary>
         private float NonStackingCalculateMissileDamage(On.RoR2.BarrageOnBossBehaviour.orig_CalculateMissileDamage orig, BarrageOnBossBehaviour self, CharacterBody targetBody) {
             if (self.isTargetBoss) {
-                return (targetBody.maxHealth + (float)targetBody.maxShield) * self.bossHealthDamageRatio;
+                return (targetBody.maxHealth + targetBody.maxShield) * self.bossHealthDamageRatio;
             }
             return self.body.damage * self.normalEnemyDamageRatio;
         }
