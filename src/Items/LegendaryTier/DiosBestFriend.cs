@@ -20,9 +20,9 @@ namespace RainstormRefinery.Items.LegendaryTier
             extraLifeDef.pickupToken += "_REFINERY";
             extraLifeDef.descriptionToken += "_REFINERY";
 
-            var cancelFunctionHook = new ILContext.Manipulator(DiosItemDrops);
+            var itemDropsHook = new ILContext.Manipulator(DiosItemDrops);
             
-            IL.RoR2.CharacterMaster.RespawnExtraLife += cancelFunctionHook;
+            IL.RoR2.CharacterMaster.RespawnExtraLife += itemDropsHook;
         }
         public static bool enabled = true;
 
@@ -46,29 +46,29 @@ namespace RainstormRefinery.Items.LegendaryTier
             // Local 0 is handed to the delegate as the position where the pickups spawn.
             c.Emit(OpCodes.Ldloc, 0);
 
-			c.EmitDelegate<Action<CharacterMaster, Vector3>>((master, vector) => {
+			c.EmitDelegate<Action<CharacterMaster, Vector3>>((master, dropPosition) => {
                 // Only player-controlled masters get the drops.
                 if (master.playerCharacterMasterController == null)
                 {
                     return;
                 }
                 // Spawns the droplets 4 units above that position.
-                vector += Vector3.up * 4f;
+                dropPosition += Vector3.up * 4f;
                 Vector3 forward = master.bodyInstanceObject.transform.forward;
                 forward.y = 0f;
                 // Makes three droplets at yaw angles 45, 165 and 285 degrees, each pushed 20 up
                 // and 5 along the rotated facing.
                 for (int j = 0; j < 3; j++)
                 {
-                    float num2 = 45f + 120f * (float)j;
-                    Quaternion rotation = Quaternion.AngleAxis(num2, Vector3.up);
+                    float yawDegrees = 45f + 120f * (float)j;
+                    Quaternion rotation = Quaternion.AngleAxis(yawDegrees, Vector3.up);
                     Vector3 velocity = Vector3.up * dropUpVelocityStrength + rotation * master.bodyInstanceObject.transform.forward * dropForwardVelocityStrength;
                     // Each droplet rolls its own item from the tier-1 drop table using the shared
                     // run RNG.
                     BasicPickupDropTable dtTier1Item = GetAssetPaths.Load<BasicPickupDropTable>(AssetLibrary.BasicPickupDropTable.dtTier1Item);
                     PickupDropletController.CreatePickupDroplet(
                         dtTier1Item.GeneratePickup(RoR2Application.rng),
-                        vector,
+                        dropPosition,
                         velocity,
                         false);
                 }
