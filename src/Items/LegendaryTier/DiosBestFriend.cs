@@ -60,7 +60,7 @@ namespace RainstormRefinery.Items.LegendaryTier
                 // and 5 along the rotated facing.
                 for (int j = 0; j < 3; j++)
                 {
-                    float yawDegrees = 45f + 120f * (float)j;
+                    float yawDegrees = 45f + 120f * j;
                     Quaternion rotation = Quaternion.AngleAxis(yawDegrees, Vector3.up);
                     Vector3 velocity = Vector3.up * dropUpVelocityStrength + rotation * master.bodyInstanceObject.transform.forward * dropForwardVelocityStrength;
                     // Each droplet rolls its own item from the tier-1 drop table using the shared
