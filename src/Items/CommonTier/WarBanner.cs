@@ -104,13 +104,13 @@ namespace RainstormRefinery.Items.CommonTier
                     wardCooldown = baseCooldown * Mathf.Pow(stackCooldown, this.stack - 1); //taken from commandhotfix
                     wardWindup = 5f; //standardisation
 
-                    GameObject gameObject = UnityEngine.Object.Instantiate<GameObject>(RoR2.Items.WardOnLevelManager.wardPrefab, base.body.transform.position, Quaternion.identity);
+                    GameObject ward = UnityEngine.Object.Instantiate<GameObject>(RoR2.Items.WardOnLevelManager.wardPrefab, base.body.transform.position, Quaternion.identity);
 
-                    gameObject.GetComponent<TeamFilter>().teamIndex = base.body.teamComponent.teamIndex;
+                    ward.GetComponent<TeamFilter>().teamIndex = base.body.teamComponent.teamIndex;
 
                     // Radius is 15 with 1 stack, 25 with 3.
-                    gameObject.GetComponent<BuffWard>().Networkradius = 10f + 5f * (float)this.stack;
-                    NetworkServer.Spawn(gameObject);
+                    ward.GetComponent<BuffWard>().Networkradius = 10f + 5f * (float)this.stack;
+                    NetworkServer.Spawn(ward);
                 }
             }
 
