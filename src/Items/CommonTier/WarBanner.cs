@@ -109,7 +109,7 @@ namespace RainstormRefinery.Items.CommonTier
                     ward.GetComponent<TeamFilter>().teamIndex = base.body.teamComponent.teamIndex;
 
                     // Radius is 15 with 1 stack, 25 with 3.
-                    ward.GetComponent<BuffWard>().Networkradius = 10f + 5f * (float)this.stack;
+                    ward.GetComponent<BuffWard>().Networkradius = 10f + 5f * this.stack;
                     NetworkServer.Spawn(ward);
                 }
             }
