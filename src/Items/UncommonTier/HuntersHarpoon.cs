@@ -27,8 +27,8 @@ namespace RainstormRefinery.Items.UncommonTier
             {
                 return;
             }
-            ItemDef harvestersScythe = GetAssetPaths.Load<ItemDef>(AssetLibrary.ItemDef.MoveSpeedOnKill);
-            harvestersScythe.descriptionToken += "_REFINERY";
+            ItemDef huntersHarpoon = GetAssetPaths.Load<ItemDef>(AssetLibrary.ItemDef.MoveSpeedOnKill);
+            huntersHarpoon.descriptionToken += "_REFINERY";
             IL.RoR2.CharacterBody.RecalculateStats += HarpoonSpeedBonus;
             IL.RoR2.GlobalEventManager.OnCharacterDeath += HarpoonDurationRework;
         }
