@@ -110,7 +110,7 @@ namespace RainstormRefinery.Items.UncommonTier
                         float totalDuration = speedBuffDurationPerStack * (1 + itemCount);
                         // Taken before any buff changes, so it reflects the state before this
                         // kill.
-                        int previousBuffCount = (int)attackerBody.GetBuffCount(DLC1Content.Buffs.KillMoveSpeed);
+                        int previousBuffCount = attackerBody.GetBuffCount(DLC1Content.Buffs.KillMoveSpeed);
                         // Stacks are capped at 25. On overflow, all stacks are rebuilt with timers
                         // 1 through 25, so one expires each second. For example, 20 stacks plus
                         // 7.5 seconds triggers a reset.
