@@ -24,9 +24,9 @@ namespace RainstormRefinery.Items.UncommonTier
 
             // The master prefab needs a Deployable so the spawn callback can register each turret
             // in the slot; without one it only logs.
-            Deployable item = squidTurretMaster.AddComponent<Deployable>();
-            item.enabled = true;
-            item.useGUILayout = false;
+            Deployable deployable = squidTurretMaster.AddComponent<Deployable>();
+            deployable.enabled = true;
+            deployable.useGUILayout = false;
 
             // The limit is always 5, whatever multiplier the game passes in.
             SquidPolyp.squidPolypSlot = R2API.DeployableAPI.RegisterDeployableSlot(((CharacterMaster self, int deployableCountMultiplier) => SquidPolyp.squidDeployableCount));
@@ -65,22 +65,22 @@ namespace RainstormRefinery.Items.UncommonTier
                     {
                         // Bonus attack speed stacks are 10 per extra polyp: one polyp gives 0
                         // stacks, three give 20.
-                        var args = body.inventory.GetItemCountEffective(RoR2Content.Items.Squid);
-                        CharacterMaster component = result.spawnedInstance.GetComponent<CharacterMaster>();
-                        if (component && component.inventory)
+                        var squidCount = body.inventory.GetItemCountEffective(RoR2Content.Items.Squid);
+                        CharacterMaster turretMaster = result.spawnedInstance.GetComponent<CharacterMaster>();
+                        if (turretMaster && turretMaster.inventory)
                         {
-                            component.inventory.GiveItemPermanent(RoR2Content.Items.HealthDecay, 30);
-                            component.inventory.GiveItemPermanent(RoR2Content.Items.BoostAttackSpeed, 10 * (args - 1));
+                            turretMaster.inventory.GiveItemPermanent(RoR2Content.Items.HealthDecay, 30);
+                            turretMaster.inventory.GiveItemPermanent(RoR2Content.Items.BoostAttackSpeed, 10 * (squidCount - 1));
                         }
 
-                        Deployable squidDeployable = component.GetComponent<Deployable>();
+                        Deployable squidDeployable = turretMaster.GetComponent<Deployable>();
                         if (squidDeployable)
                         {
                             body.master.AddDeployable(squidDeployable, SquidPolyp.squidPolypSlot);
                             // This replaces any earlier listeners, so when this deployable is
                             // undeployed the turret is killed outright.
                             squidDeployable.onUndeploy = new UnityEvent();
-                            squidDeployable.onUndeploy.AddListener(component.TrueKill);
+                            squidDeployable.onUndeploy.AddListener(turretMaster.TrueKill);
                         } else
                         {
                             Debug.Log("RainstormRefinery.Items.UncommonTier.SquidPolyp: missing Squid Polyp deloyable slot");
