@@ -16,10 +16,10 @@ namespace RainstormRefinery.Items.VoidTier
         {
             Utils.GetAssetPaths.Load<ItemDef>(Utils.AssetLibrary.ItemDef.ElementalRingVoid).descriptionToken += "_REFINERY";
 
-            GameObject obj = Utils.GetAssetPaths.Load<GameObject>(Utils.AssetLibrary.GameObject.ElementalRingVoidBlackHole);
+            GameObject blackHole = Utils.GetAssetPaths.Load<GameObject>(Utils.AssetLibrary.GameObject.ElementalRingVoidBlackHole);
             // With a blast proc coefficient of 0, hits from the black hole no longer trigger
             // on-hit items.
-            obj.GetComponent<RoR2.Projectile.ProjectileExplosion>().blastProcCoefficient = 0f;
+            blackHole.GetComponent<RoR2.Projectile.ProjectileExplosion>().blastProcCoefficient = 0f;
 
             IL.RoR2.GlobalEventManager.ProcessHitEnemy += VoidBandBuff;
         }
