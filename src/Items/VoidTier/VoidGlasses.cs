@@ -53,8 +53,8 @@ namespace RainstormRefinery.Items.VoidTier
             GameObject.DestroyImmediate(VoidCritFlashSimple.transform.Find("FakeDamageNumbers").gameObject);
             GameObject.DestroyImmediate(VoidCritFlashSimple.transform.Find("Small Stars").gameObject);
             GameObject.DestroyImmediate(VoidCritFlashSimple.transform.Find("PP").gameObject);
-            ParticleSystem[] array = VoidCritFlashSimple.GetComponentsInChildren<ParticleSystem>();
-            foreach (ParticleSystem particleSys in array)
+            ParticleSystem[] particleSystems = VoidCritFlashSimple.GetComponentsInChildren<ParticleSystem>();
+            foreach (ParticleSystem particleSys in particleSystems)
             {
                 if (particleSys.name == "Slash")
                 {
@@ -117,11 +117,11 @@ namespace RainstormRefinery.Items.VoidTier
             // Requires HealthComponent to have a nested type whose name contains both "<>" and
             // "DisplayClass". The first such type must have a field whose name contains
             // "damageInfo".
-            var offset = typeof(HealthComponent).GetNestedTypes(System.Reflection.BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static);
-            var target = offset.FirstOrDefault(type => type.Name.Contains("<>") && type.Name.Contains("DisplayClass"));
-            var target2 = target.GetFields(System.Reflection.BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static);
-            var target3 = target2.FirstOrDefault(field => field.Name.Contains("damageInfo"));
-            c.Emit(OpCodes.Ldfld, target3);
+            var nestedTypes = typeof(HealthComponent).GetNestedTypes(System.Reflection.BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static);
+            var displayClass = nestedTypes.FirstOrDefault(type => type.Name.Contains("<>") && type.Name.Contains("DisplayClass"));
+            var displayClassFields = displayClass.GetFields(System.Reflection.BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static);
+            var damageInfoField = displayClassFields.FirstOrDefault(field => field.Name.Contains("damageInfo"));
+            c.Emit(OpCodes.Ldfld, damageInfoField);
 
             c.EmitDelegate<System.Func<HealthComponent, DamageInfo, bool>>((self, damageInfo) =>
             {
@@ -175,7 +175,7 @@ namespace RainstormRefinery.Items.VoidTier
                 if (Util.CheckRoll(critGlassesVoidCount * voidCritProcRate * damageInfo.procCoefficient, attacker.master))
                 {
                     EffectManager.SimpleImpactEffect(VoidCritFlashSimple, damageInfo.position, -damageInfo.force, true);
-                    DamageInfo damageInfo2 = new DamageInfo
+                    DamageInfo extraHit = new DamageInfo
                     {
                         attacker = damageInfo.attacker,
                         crit = true,
@@ -188,14 +188,14 @@ namespace RainstormRefinery.Items.VoidTier
                     };
                     // This tag is what the TakeDamageProcess patch checks before forcing an
                     // execute.
-                    DamageAPI.AddModdedDamageType(ref damageInfo2.damageType, VoidCritExecute);
+                    DamageAPI.AddModdedDamageType(ref extraHit.damageType, VoidCritExecute);
 
                     //hook is responsible for damageType changes we just make a proc and hope for the best.
-                    victim.healthComponent.TakeDamage(damageInfo2);
+                    victim.healthComponent.TakeDamage(extraHit);
                     // Runs the global on-hit events for the extra hit as well, after its damage
                     // has been applied.
-                    GlobalEventManager.instance.OnHitEnemy(damageInfo2, victim.gameObject);
-                    GlobalEventManager.instance.OnHitAll(damageInfo2, victim.gameObject);
+                    GlobalEventManager.instance.OnHitEnemy(extraHit, victim.gameObject);
+                    GlobalEventManager.instance.OnHitAll(extraHit, victim.gameObject);
                 }
             }
         }
