@@ -40,11 +40,11 @@ namespace RainstormRefinery.Items.VoidTier
                 // Steps over the instruction after the MoreMissile load. Dup keeps its int result
                 // on the stack and copies it into a new local for the two calls below.
                 c.Index++;
-                var icbmTypeRef = c.Module.ImportReference(typeof(int));
-                var icbmTypeDefinition = new Mono.Cecil.Cil.VariableDefinition(icbmTypeRef);
-                c.Body.Variables.Add(icbmTypeDefinition);
+                var intTypeRef = c.Module.ImportReference(typeof(int));
+                var icbmCountLocal = new Mono.Cecil.Cil.VariableDefinition(intTypeRef);
+                c.Body.Variables.Add(icbmCountLocal);
                 c.Emit(Mono.Cecil.Cil.OpCodes.Dup);
-                c.Emit(Mono.Cecil.Cil.OpCodes.Stloc, icbmTypeDefinition);
+                c.Emit(Mono.Cecil.Cil.OpCodes.Stloc, icbmCountLocal);
 
                 int icbmDamageVar = -1;
                 found = c.TryGotoNext(
@@ -59,7 +59,7 @@ namespace RainstormRefinery.Items.VoidTier
                 // GetMissileDamage(count) is stored in its place.
                 c.Emit(Mono.Cecil.Cil.OpCodes.Pop);
 
-                c.Emit(Mono.Cecil.Cil.OpCodes.Ldloc, icbmTypeDefinition);
+                c.Emit(Mono.Cecil.Cil.OpCodes.Ldloc, icbmCountLocal);
                 c.Emit(Mono.Cecil.Cil.OpCodes.Call, typeof(LegendaryTier.PocketICBM).GetMethod("GetMissileDamage"));
 
                 // The result is ignored. On a miss the cursor stays put and the store search below
@@ -79,7 +79,7 @@ namespace RainstormRefinery.Items.VoidTier
                 // GetMissileCount(count) is stored instead.
                 c.Emit(Mono.Cecil.Cil.OpCodes.Pop);
 
-                c.Emit(Mono.Cecil.Cil.OpCodes.Ldloc, icbmTypeDefinition);
+                c.Emit(Mono.Cecil.Cil.OpCodes.Ldloc, icbmCountLocal);
                 c.Emit(Mono.Cecil.Cil.OpCodes.Call, typeof(LegendaryTier.PocketICBM).GetMethod("GetMissileCount"));
             }
             // MoveType.After leaves the cursor past 0.2f, so Pop removes that constant before 0 is
