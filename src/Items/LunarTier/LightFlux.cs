@@ -65,11 +65,11 @@ namespace RainstormRefinery.Items.LunarTier
             }
 
             // We're gonna need this 
-            TypeReference em = c.Module.ImportReference(typeof(float));    // The variable reference for our "attack speed transfer"
+            TypeReference floatTypeRef = c.Module.ImportReference(typeof(float));    // The variable reference for our "attack speed transfer"
             // A new local carries the transfer from the attack speed step to the cooldown step
             // later in the method.
-            VariableDefinition ast = new VariableDefinition(em);
-            c.Body.Variables.Add(ast);
+            VariableDefinition attackSpeedTransferVar = new VariableDefinition(floatTypeRef);
+            c.Body.Variables.Add(attackSpeedTransferVar);
 
             // We now use the already computed attack speed value with the method outlined at the start of this class.
             if (!c.TryGotoNext(MoveType.After, x => x.MatchLdloc(attackSpeedVar))) {
@@ -106,7 +106,7 @@ namespace RainstormRefinery.Items.LunarTier
             });
             // Store a temporary version of attackspeedtransfer so that we can update attackspeedmult without missing an order
             c.Emit(OpCodes.Dup);
-            c.Emit(OpCodes.Stloc, ast);
+            c.Emit(OpCodes.Stloc, attackSpeedTransferVar);
             // Push ourself again
             c.Emit(OpCodes.Ldarg, 0);
 
@@ -152,7 +152,7 @@ namespace RainstormRefinery.Items.LunarTier
             c.Emit(OpCodes.Ldloc, cooldownVar);
             // This is inserted before the next zero constant. It loads the cooldown and the saved
             // transfer and stores the result back, so the stack is left as it was.
-            c.Emit(OpCodes.Ldloc, ast);
+            c.Emit(OpCodes.Ldloc, attackSpeedTransferVar);
 
             c.EmitDelegate<Func<float, float, float>>((cooldowns, attackSpeedTransfer) =>
             {
