@@ -98,9 +98,9 @@ namespace RainstormRefinery.Items.LunarTier
 			{
 				GenericPickupController currentTarget = self.FindPickupController(self.GetAimRay(), 10f, 30f, true, true);
                 self.currentTarget = new EquipmentSlot.UserTargetInfo(currentTarget);
-                bool flag = self.currentTarget.transformToIndicateAt;
+                bool showIndicator = self.currentTarget.transformToIndicateAt;
 
-                if (flag)
+                if (showIndicator)
                 {
                     GenericPickupController currentTargetController = self.currentTarget.pickupController;
                     PickupDef elegyCandidatePickup = PickupCatalog.GetPickupDef(currentTargetController.pickup.pickupIndex);
@@ -115,12 +115,12 @@ namespace RainstormRefinery.Items.LunarTier
                     }
                     else
                     {
-                        flag = false;
+                        showIndicator = false;
                     }
                 }
                 // currentTarget stays set even when it is invalid; only the indicator is hidden.
-                self.targetIndicator.targetTransform = (flag ? self.currentTarget.transformToIndicateAt : null);
-                self.targetIndicator.active = flag;
+                self.targetIndicator.targetTransform = (showIndicator ? self.currentTarget.transformToIndicateAt : null);
+                self.targetIndicator.active = showIndicator;
                 // Returning here keeps the original targeting from overwriting the indicator.
                 return;
 			}
