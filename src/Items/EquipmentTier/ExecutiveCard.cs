@@ -59,12 +59,12 @@ namespace RainstormRefinery.Items.EquipmentTier {
                 if (interactionDriver != null) {
                     GameObject interactable = FindInteractable(interactionDriver);
                     if (interactable) {
-                        PurchaseInteraction component = interactable.GetComponent<PurchaseInteraction>();
-                        if (component) {
+                        PurchaseInteraction purchaseInteraction = interactable.GetComponent<PurchaseInteraction>();
+                        if (purchaseInteraction) {
                             bool canAfford = false;
-                            if (component.costType == CostTypeIndex.Money && component.CanBeAffordedByInteractor(interactionDriver.interactor)) {
+                            if (purchaseInteraction.costType == CostTypeIndex.Money && purchaseInteraction.CanBeAffordedByInteractor(interactionDriver.interactor)) {
                                 canAfford = true;
-                            } else if (component.costType == CostTypeIndex.None && interactable.GetComponent<ShopTerminalBehavior>() && interactable.GetComponent<ShopTerminalBehavior>().serverMultiShopController) {
+                            } else if (purchaseInteraction.costType == CostTypeIndex.None && interactable.GetComponent<ShopTerminalBehavior>() && interactable.GetComponent<ShopTerminalBehavior>().serverMultiShopController) {
                                 canAfford = true;
                             }
                             if (canAfford) {
@@ -92,25 +92,25 @@ namespace RainstormRefinery.Items.EquipmentTier {
             if (self.targetIndicator.targetTransform != null) {
                 self.characterBody.TryGetComponent<InteractionDriver>(out var interactionDriver);
                 if (interactionDriver != null) {
-                    GameObject gameObject = FindInteractable(interactionDriver);
-                    ShopTerminalBehavior component = gameObject?.GetComponent<ShopTerminalBehavior>();
-                    if (component && component.serverMultiShopController) {
+                    GameObject interactable = FindInteractable(interactionDriver);
+                    ShopTerminalBehavior shopTerminal = interactable?.GetComponent<ShopTerminalBehavior>();
+                    if (shopTerminal && shopTerminal.serverMultiShopController) {
                         // Keeps the multishop open after this terminal is bought, so its other
                         // terminals stay available.
-                        component.serverMultiShopController.SetCloseOnTerminalPurchase(gameObject.GetComponent<PurchaseInteraction>(), false);
+                        shopTerminal.serverMultiShopController.SetCloseOnTerminalPurchase(interactable.GetComponent<PurchaseInteraction>(), false);
                     }
-                    DroneVendorTerminalBehavior component2 = gameObject?.GetComponent<DroneVendorTerminalBehavior>();
-                    if (component2 && component2.serverMultiShopController) {
-                        component2.serverMultiShopController.SetCloseOnTerminalPurchase(gameObject.GetComponent<PurchaseInteraction>(), false);
+                    DroneVendorTerminalBehavior droneVendorTerminal = interactable?.GetComponent<DroneVendorTerminalBehavior>();
+                    if (droneVendorTerminal && droneVendorTerminal.serverMultiShopController) {
+                        droneVendorTerminal.serverMultiShopController.SetCloseOnTerminalPurchase(interactable.GetComponent<PurchaseInteraction>(), false);
                     }
                     // The purchase goes through normal interaction, so the regular cost is paid.
-                    interactionDriver.interactor.AttemptInteraction(gameObject);
+                    interactionDriver.interactor.AttemptInteraction(interactable);
                     // Orb gold effect
-                    int cost = gameObject.GetComponent<PurchaseInteraction>().cost;
+                    int cost = interactable.GetComponent<PurchaseInteraction>().cost;
                     // A zero cost spawns no orb.
                     if (cost > 0) {
                         GoldOrb goldOrb = new() {
-                            origin = gameObject.transform?.position ?? self.characterBody.corePosition,
+                            origin = interactable.transform?.position ?? self.characterBody.corePosition,
                             target = self.characterBody.mainHurtBox,
                             goldAmount = (uint)(0.4f * cost)
                         };
@@ -141,15 +141,15 @@ namespace RainstormRefinery.Items.EquipmentTier {
             // With an aim offset, the origin moves while the direction is recomputed so the ray
             // still heads for the original far point.
             if (interactionDriver.useAimOffset) {
-                Vector3 a = aimOrigin + aimDirection * maxInteractionDistance;
+                Vector3 farPoint = aimOrigin + aimDirection * maxInteractionDistance;
                 aimOrigin = interactionDriver.inputBank.aimOrigin + interactionDriver.aimOffset;
-                aimDirection = (a - aimOrigin) / maxInteractionDistance;
+                aimDirection = (farPoint - aimOrigin) / maxInteractionDistance;
             }
             Ray aimRay = new Ray(aimOrigin, aimDirection);
-            Ray aimRay2 = CameraRigController.ModifyAimRayIfApplicable(aimRay, interactionDriver.gameObject, out radiusBonusFromNotCrosshair);
+            Ray modifiedAimRay = CameraRigController.ModifyAimRayIfApplicable(aimRay, interactionDriver.gameObject, out radiusBonusFromNotCrosshair);
             // The search radius includes the off-crosshair bonus. The distance check uses the
             // unmodified ray's origin and the plain maximum distance.
-            return interactionDriver.interactor.FindBestInteractableObject(aimRay2, maxInteractionDistance + radiusBonusFromNotCrosshair, aimRay.origin, maxInteractionDistance);
+            return interactionDriver.interactor.FindBestInteractableObject(modifiedAimRay, maxInteractionDistance + radiusBonusFromNotCrosshair, aimRay.origin, maxInteractionDistance);
         }
     }
 }
