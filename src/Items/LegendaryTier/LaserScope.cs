@@ -135,8 +135,8 @@ namespace RainstormRefinery.Items.LegendaryTier
                 int itemCount = attacker.inventory.GetItemCountEffective(DLC1Content.Items.CritDamage);
                 if (itemCount > 0 && damageInfo.damageType.IsDamageSourceSkillBased)
                 {
-                    TeamComponent component = attacker.GetComponent<TeamComponent>();
-                    TeamIndex teamIndex = component ? component.teamIndex : TeamIndex.Neutral;
+                    TeamComponent teamComponent = attacker.GetComponent<TeamComponent>();
+                    TeamIndex teamIndex = teamComponent ? teamComponent.teamIndex : TeamIndex.Neutral;
                     // Each follow-up deals 0.7 of the hit's damage, through the game's on-hit proc
                     // scaling.
                     float damageValue = Util.OnHitProcDamage(damageInfo.damage, attacker.damage, multiCritDamageCoefficient);
