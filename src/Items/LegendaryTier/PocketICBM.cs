@@ -98,8 +98,8 @@ namespace RainstormRefinery.Items.LegendaryTier
 
             // Volleys start mostly upward with a small random jitter.
             Vector3 mainMissileDirection = Vector3.up + UnityEngine.Random.insideUnitSphere * 0.1f;
-            InputBankTest component = attackerBody.GetComponent<InputBankTest>();
-            Vector3 directionPivot = component ? component.aimDirection : attackerBody.transform.position;
+            InputBankTest inputBank = attackerBody.GetComponent<InputBankTest>();
+            Vector3 directionPivot = inputBank ? inputBank.aimDirection : attackerBody.transform.position;
 
             // Odd counts include a centre missile and even counts do not. For example, 5 missiles
             // fan out at 0, ±32 and ±64 degrees.
