@@ -21,12 +21,12 @@ namespace RainstormRefinery.Items.LegendaryTier
             sharedSuffering.descriptionToken += "_REFINERY";
             
             //Directly replace the getter of the max value
-            var dummy = HarmonyLib.AccessTools.Property(typeof(SharedSufferingItemBehaviour), "currentMax");
-            var dest = dummy.GetMethod;
+            var currentMaxProperty = HarmonyLib.AccessTools.Property(typeof(SharedSufferingItemBehaviour), "currentMax");
+            var currentMaxGetter = currentMaxProperty.GetMethod;
 
             // Prepended code returns early, so the original getter body never runs. For example, 3
             // stacks give a max of 12.
-            var hook = new ILHook(dest, il =>
+            var hook = new ILHook(currentMaxGetter, il =>
             {
                 var c = new ILCursor(il);
                 c.Emit(OpCodes.Ldarg_0);
