@@ -196,10 +196,10 @@ namespace RainstormRefinery.Items.LegendaryTier
                 GlobalEventManager.onServerDamageDealt += ResetLaserTurbineTimer;
             }
 
-            private void ResetLaserTurbineTimer(DamageReport obj)
+            private void ResetLaserTurbineTimer(DamageReport damageReport)
             {
                 // Only damage dealt by this body resets the hold.
-                if (obj.attackerBody != null && obj.attackerBody == this.body)
+                if (damageReport.attackerBody != null && damageReport.attackerBody == this.body)
                 {
                     timer = buffLossAfterDamageTime;
                 }
