@@ -104,11 +104,11 @@ namespace RainstormRefinery.Items.LegendaryTier
             // Bodies already hit by the current attack are skipped so the aura picks a new target.
             if (self.attack != null)
             {
-                foreach (HealthComponent item in self.attack.ignoredHealthComponentList)
+                foreach (HealthComponent ignoredHealthComponent in self.attack.ignoredHealthComponentList)
                 {
-                    if (item != null && item.gameObject)
+                    if (ignoredHealthComponent != null && ignoredHealthComponent.gameObject)
                     {
-                        self.search.FilterOutGameObject(item.gameObject);
+                        self.search.FilterOutGameObject(ignoredHealthComponent.gameObject);
                     }
                 }
             }
