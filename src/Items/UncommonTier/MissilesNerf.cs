@@ -9,8 +9,8 @@ namespace RainstormRefinery.Items.UncommonTier
     {
         public MissilesNerf()
         {
-            GameObject gameObject = GetAssetPaths.Load<GameObject>(AssetLibrary.GameObject.MissileProjectile);
-            ProjectileController projectilecontroller = gameObject.GetComponent<ProjectileController>();
+            GameObject missileProjectile = GetAssetPaths.Load<GameObject>(AssetLibrary.GameObject.MissileProjectile);
+            ProjectileController projectilecontroller = missileProjectile.GetComponent<ProjectileController>();
             // Set on the shared prefab, so every missile spawned afterwards uses proc coefficient
             // 0.5.
             projectilecontroller.procCoefficient = 0.5f;
