@@ -11,10 +11,10 @@ namespace RainstormRefinery.Items.UncommonTier
         {
             // Edited on the shared prefab, so every later shuriken uses the 20 look cone, checks
             // line of sight and may drop its target.
-            GameObject gameObject = GetAssetPaths.Load<GameObject>(AssetLibrary.GameObject.ShurikenProjectile);
-            ProjectileDirectionalTargetFinder finder = gameObject.GetComponent<ProjectileDirectionalTargetFinder>();
+            GameObject shurikenProjectile = GetAssetPaths.Load<GameObject>(AssetLibrary.GameObject.ShurikenProjectile);
+            ProjectileDirectionalTargetFinder finder = shurikenProjectile.GetComponent<ProjectileDirectionalTargetFinder>();
             finder.lookCone = 20f;
-            ProjectileSteerTowardTarget steer = gameObject.GetComponent<ProjectileSteerTowardTarget>();
+            ProjectileSteerTowardTarget steer = shurikenProjectile.GetComponent<ProjectileSteerTowardTarget>();
             steer.rotationSpeed = 15f;
             finder.allowTargetLoss = true;
             finder.testLoS = true;
