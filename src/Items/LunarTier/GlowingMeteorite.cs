@@ -38,17 +38,17 @@ namespace RainstormRefinery.Items.LunarTier
             meteorController.waveMinInterval = 0.7f;
             meteorController.waveMaxInterval = 1.3f;
 
-            Material m = GetAssetPaths.Load<Material>(AssetLibrary.Material.matMeteorStrikeImpactIndicator);
-            m.SetFloat("_IntersectionStrength", 3f);
-            m.SetFloat("_BrightnessBoost", 0.7f);
+            Material indicatorMaterial = GetAssetPaths.Load<Material>(AssetLibrary.Material.matMeteorStrikeImpactIndicator);
+            indicatorMaterial.SetFloat("_IntersectionStrength", 3f);
+            indicatorMaterial.SetFloat("_BrightnessBoost", 0.7f);
 
-            PostProcessing.PostProcessProfile ppp = GetAssetPaths.Load<PostProcessing.PostProcessProfile>(AssetLibrary.PostProcessProfile.ppLocalMeteorStorm);
+            PostProcessing.PostProcessProfile meteorStormProfile = GetAssetPaths.Load<PostProcessing.PostProcessProfile>(AssetLibrary.PostProcessProfile.ppLocalMeteorStorm);
             // TryGetSettings skips any setting the profile lacks.
-            if (ppp.TryGetSettings(out PostProcessing.Vignette vignette))
+            if (meteorStormProfile.TryGetSettings(out PostProcessing.Vignette vignette))
             {
                 vignette.intensity.value = 0.14f;
             }
-            if (ppp.TryGetSettings(out PostProcessing.ColorGrading colorGrading))
+            if (meteorStormProfile.TryGetSettings(out PostProcessing.ColorGrading colorGrading))
             {
                 colorGrading.contrast.value = 50f;
             }
