@@ -77,7 +77,6 @@ namespace RainstormRefinery.Items
                 for (int i = self.decayToZeroTimeStamps.nonDefaultIndicesCount - 1; i >= 0; i--)
                 {
                     ItemIndex itemIndex = self.decayToZeroTimeStamps.GetValueIndex((DenseIndex)i);
-                    Run.FixedTimeStamp value = self.decayToZeroTimeStamps.GetValue(itemIndex);
                     self.decayToZeroTimeStamps.SetValue(itemIndex, self.decayToZeroTimeStamps.GetValue(itemIndex) + timeInBazaar);
                 }
             }
