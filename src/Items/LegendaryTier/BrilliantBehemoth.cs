@@ -13,7 +13,7 @@ namespace RainstormRefinery.Items.LegendaryTier
         {
             var def = GetAssetPaths.Load<ItemDef>(AssetLibrary.ItemDef.Behemoth);
             def.descriptionToken += "_REFINERY";
-            IL.RoR2.GlobalEventManager.OnHitAllProcess += (ILContext.Manipulator)BehemothNerf;
+            IL.RoR2.GlobalEventManager.OnHitAllProcess += BehemothNerf;
         }
 
         /// <summary>
