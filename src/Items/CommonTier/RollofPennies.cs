@@ -87,18 +87,18 @@ namespace RainstormRefinery.Items.CommonTier
 
                 int actualMaxGold = itemCount * maxCoins;
                 int minGold = minCoins;
-                float combinedHealth = damageInfo.damage / self.fullCombinedHealth; //calculates how much of (ourselves + barrier) our health is taken by
-                combinedHealth /= damagePercentForMaxGold; //if that fraction is large enough then take the gold amount, otherwise go lerping
-                if (combinedHealth < 0)
+                float damageFraction = damageInfo.damage / self.fullCombinedHealth; //calculates how much of (ourselves + barrier) our health is taken by
+                damageFraction /= damagePercentForMaxGold; //if that fraction is large enough then take the gold amount, otherwise go lerping
+                if (damageFraction < 0)
                 {
-                    combinedHealth = 0; //can never get negatives, i know it doesn't seem possible but who knows
+                    damageFraction = 0; //can never get negatives, i know it doesn't seem possible but who knows
                 }
-                else if (combinedHealth > 1)
+                else if (damageFraction > 1)
                 {
-                    combinedHealth = 1;
+                    damageFraction = 1;
                 }
 
-                return (int)Mathf.Lerp(minGold, actualMaxGold, combinedHealth);
+                return (int)Mathf.Lerp(minGold, actualMaxGold, damageFraction);
             });
 
             // Steps past one more original instruction, then swaps the value it leaves for 1; this
