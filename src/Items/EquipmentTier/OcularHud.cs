@@ -10,7 +10,7 @@ namespace RainstormRefinery.Items.EquipmentTier
     {
         public OcularHud()
         {
-            ModifyScepter();
+            ModifyOcularHud();
 
             IL.RoR2.CharacterBody.RecalculateStats += OcularHudCritBoost;
         }
@@ -43,7 +43,7 @@ namespace RainstormRefinery.Items.EquipmentTier
             });
         }
 
-        void ModifyScepter()
+        void ModifyOcularHud()
         {
             var scopeEquip = GetAssetPaths.Load<EquipmentDef>(AssetLibrary.EquipmentDef.CritOnUse);
             scopeEquip.pickupToken += "_REFINERY";
