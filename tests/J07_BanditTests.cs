@@ -1,5 +1,4 @@
 using System.Linq;
-using R2API;
 using RainstormRefinery.Survivors.Bandit;
 using RainstormRefinery.Utils;
 using RoR2;
@@ -21,13 +20,7 @@ namespace RainstormRefinery.Tests
             return hit.damage + "," + hit.damageColorIndex;
         }
 
-        static float ShivSlow(CharacterBody body)
-        {
-            var args = new RecalculateStatsAPI.StatHookEventArgs();
-            foreach (var handler in Start.Handlers(typeof(RecalculateStatsAPI), "GetStatCoefficients").Where(d => d.Target is ShivSecondary))
-                ((RecalculateStatsAPI.StatHookEventHandler)handler)(body, args);
-            return args.moveSpeedReductionMultAdd;
-        }
+        static float ShivSlow(CharacterBody body) => TestKit.Stats(typeof(ShivSecondary), body).moveSpeedReductionMultAdd;
 
         [Fact]
         public void Bandit_SuperBleedBoost_ShivSlow_SmokeCooldown()

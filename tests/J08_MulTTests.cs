@@ -15,13 +15,7 @@ namespace RainstormRefinery.Tests
     [Collection("default start")]
     public class J08_MulTTests
     {
-        static float PowerModeArmor(CharacterBody body)
-        {
-            var args = new RecalculateStatsAPI.StatHookEventArgs();
-            foreach (var handler in Start.Handlers(typeof(RecalculateStatsAPI), "GetStatCoefficients").Where(d => d.Target is PowerMode))
-                ((RecalculateStatsAPI.StatHookEventHandler)handler)(body, args);
-            return args.armorAdd;
-        }
+        static float PowerModeArmor(CharacterBody body) => TestKit.Stats(typeof(PowerMode), body).armorAdd;
 
         // Armor with the Power Mode buff only; the saw throws a bouncing blade and holds Skill priority.
         [Fact]

@@ -25,12 +25,9 @@ namespace RainstormRefinery.Tests
         [InlineData(false, 0f)]
         public void ResupplyBuff_AddsAttackSpeed(bool buffed, float expected)
         {
-            var handler = (RecalculateStatsAPI.StatHookEventHandler)TestKit.Hook(typeof(RecalculateStatsAPI), "GetStatCoefficients", typeof(ResupplyBeacon));
             CharacterBody body = new GameObject("Captain").AddComponent<CharacterBody>();
             if (buffed) body.AddBuff(TestKit.Indexed(ResupplyBeacon.resupplyAttackSpeed));
-            var args = new RecalculateStatsAPI.StatHookEventArgs();
-            handler(body, args);
-            Assert.Equal(expected, args.attackSpeedMultAdd);
+            Assert.Equal(expected, TestKit.Stats(typeof(ResupplyBeacon), body).attackSpeedMultAdd);
         }
 
         [Fact]

@@ -38,9 +38,7 @@ namespace RainstormRefinery.Tests
         {
             var args = new RecalculateStatsAPI.StatHookEventArgs();
             args.secondarySkill.bonusStockAdd = 1;
-            ((RecalculateStatsAPI.StatHookEventHandler)TestKit.Hook(typeof(RecalculateStatsAPI), "GetStatCoefficients", typeof(Bandolier)))(
-                TestKit.Buffed(Bandolier.skillOverstockSecondary, 2), args);
-            Assert.Equal(3, args.secondarySkill.bonusStockAdd);
+            Assert.Equal(3, TestKit.Stats(typeof(Bandolier), TestKit.Buffed(Bandolier.skillOverstockSecondary, 2), args).secondarySkill.bonusStockAdd);
         }
 
         // Set before the tier catalog exists, the consumed def keeps its tier through deprecatedTier.

@@ -60,12 +60,12 @@ namespace RainstormRefinery.Tests
         public static string Timed(CharacterBody body) =>
             string.Join(",", body.timedBuffs.Select(t => BuffCatalog.GetBuffDef(t.buffIndex)?.name + ":" + t.timer));
 
-        /// <summary>The RecalculateStatsAPI.GetStatCoefficients handler declared by <paramref name="owner"/>, called on a body.</summary>
-        public static R2API.RecalculateStatsAPI.StatHookEventArgs Stats(Type owner, CharacterBody body)
+        /// <summary>The RecalculateStatsAPI.GetStatCoefficients handler declared by <paramref name="owner"/>, called on a body
+        /// with <paramref name="args"/> (fresh ones when null).</summary>
+        public static R2API.RecalculateStatsAPI.StatHookEventArgs Stats(Type owner, CharacterBody body, R2API.RecalculateStatsAPI.StatHookEventArgs args = null)
         {
-            var args = new R2API.RecalculateStatsAPI.StatHookEventArgs();
-            ((R2API.RecalculateStatsAPI.StatHookEventHandler)Start.Handlers(typeof(R2API.RecalculateStatsAPI), "GetStatCoefficients")
-                .Single(d => d.Method.DeclaringType == owner))(body, args);
+            args ??= new R2API.RecalculateStatsAPI.StatHookEventArgs();
+            ((R2API.RecalculateStatsAPI.StatHookEventHandler)Hook(typeof(R2API.RecalculateStatsAPI), "GetStatCoefficients", owner))(body, args);
             return args;
         }
 
