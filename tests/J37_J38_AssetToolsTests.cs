@@ -63,14 +63,8 @@ namespace RainstormRefinery.Tests
     // J38: AssetReferencer.GenerateMap writes AssetLibrary.cs beside the plug-in: one class per asset type.
     public class J38_AssetLibraryGeneratorTests
     {
-        public static string GenerateCatalogue()
+        static string Generate()
         {
-            // Skipped: short name, digit-led name, no "/", not starting "RoR2", "bundle" in any case.
-            AssetTools.Load<GameObject>("RoR2/Base/Commando/CommandoBody.prefab", "RoR2/Base/Mage/Abc.prefab", "RoR2/Base/Mage/2ndWave.prefab",
-                "NoSlash.prefab", "Assets/RoR2/NotRoR2Led.prefab", "RoR2/Base/Bundles/InBundle.prefab");
-            AssetTools.Load<SkillDef>("RoR2/Base/Commando/CommandoBodyRoll.asset");
-            AssetTools.Load<GameObject>("RoR2/Base/Huntress/HuntressBody.prefab");
-            AssetTools.Load<SkillDef>("RoR2/Base/Huntress/HuntressBodyBlink.asset");
             string file = Path.Combine(Path.GetDirectoryName(typeof(RainstormRefinery).Assembly.Location), "AssetLibrary.cs");
             try
             {
@@ -80,6 +74,17 @@ namespace RainstormRefinery.Tests
             {
                 File.Delete(file);
             }
+        }
+
+        public static string GenerateCatalogue()
+        {
+            // Skipped: short name, digit-led name, no "/", not starting "RoR2", "bundle" in any case.
+            AssetTools.Load<GameObject>("RoR2/Base/Commando/CommandoBody.prefab", "RoR2/Base/Mage/Abc.prefab", "RoR2/Base/Mage/2ndWave.prefab",
+                "NoSlash.prefab", "Assets/RoR2/NotRoR2Led.prefab", "RoR2/Base/Bundles/InBundle.prefab");
+            AssetTools.Load<SkillDef>("RoR2/Base/Commando/CommandoBodyRoll.asset");
+            AssetTools.Load<GameObject>("RoR2/Base/Huntress/HuntressBody.prefab");
+            AssetTools.Load<SkillDef>("RoR2/Base/Huntress/HuntressBodyBlink.asset");
+            return Generate();
         }
 
         [Fact]
@@ -92,6 +97,22 @@ namespace RainstormRefinery.Tests
                 + "            public static string CommandoBodyRoll = \"RoR2/Base/Commando/CommandoBodyRoll.asset\";\n"
                 + "            public static string HuntressBodyBlink = \"RoR2/Base/Huntress/HuntressBodyBlink.asset\";\n\n    }\n}\n",
                 Isolated.Run(typeof(J38_AssetLibraryGeneratorTests), nameof(GenerateCatalogue)));
+        }
+
+        public static string GenerateSharedNames()
+        {
+            // 39 keys share one file name: 38 suffixes drawn from 37 values must repeat one.
+            AssetTools.Load<GameObject>(Enumerable.Range(0, 39).Select(i => "RoR2/Base/Skin" + i + "/matShared.mat").ToArray());
+            return Generate();
+        }
+
+        [Fact]
+        public void GenerateMap_SharedFileNames_GetDistinctMemberNames()
+        {
+            var names = Isolated.Run(typeof(J38_AssetLibraryGeneratorTests), nameof(GenerateSharedNames)).Split('\n')
+                .Where(line => line.Contains("public static string ")).Select(line => line.Split(' ', StringSplitOptions.RemoveEmptyEntries)[3]).ToList();
+            Assert.Equal(39, names.Count);
+            Assert.Equal(39, names.Distinct().Count());
         }
     }
 }

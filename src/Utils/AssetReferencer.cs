@@ -78,8 +78,8 @@ namespace RainstormRefinery.Utils
                             {
                                 continue;
                             }
-                            // A repeated member name gets a random suffix from 0 to 36.
-                            if (nameCheck.Contains(memberName))
+                            // A repeated member name gets random suffixes from 0 to 36 until it is unique.
+                            while (nameCheck.Contains(memberName))
                             {
                                 memberName += UnityEngine.Random.Range(0, 37);
                             }
